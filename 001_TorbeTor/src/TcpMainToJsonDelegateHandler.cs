@@ -1,0 +1,4 @@
+/// <summary>
+/// t identifies which source the data came from.
+/// </summary>
+public delegate void TcpMainToJson(string data,short t);
