@@ -308,6 +308,15 @@ namespace TorbeTor
             return value;
         }
 
+        /// <summary>
+        /// 地址设置：config.ini 中 [setting] 的 key，没有时用 defaultValue
+        /// </summary>
+        public static string Setting(string key, string defaultValue)
+        {
+            string value = INIOperate.IniReadValue("setting", key);
+            return string.IsNullOrEmpty(value) ? defaultValue : value;
+        }
+
         public static Dictionary<string, string> ReadSection(string Path)
         {
             Dictionary<string, string> d = new Dictionary<string, string>();
@@ -520,7 +529,7 @@ namespace TorbeTor
                 // fields from 15. The last index read is 50, so bt needs at least 51 bytes; a
                 // shorter array ends in the catch and returns null.
                 CalibrationParamClass cal = new CalibrationParamClass();
-                cal.type = (int)bt[6];
+                cal.type = (byte)bt[6];
                 cal.sn = ConvertData.ToHexString(bt, 7, 8);
                 cal.HUpMaxGear = Convert.ToInt32(bt[15]);
                 cal.HDownMaxGear = Convert.ToInt32(bt[16]);
@@ -597,7 +606,7 @@ namespace TorbeTor
                 // Needs at least 23 bytes. This layout has two button bytes (15 and 16), so the
                 // gear pairs start at 17, one index later than in the relay current frame.
                 UnionHanldeCurrent uhc = new UnionHanldeCurrent();
-                uhc.type = (int)bt[6];
+                uhc.type = (byte)bt[6];
                 uhc.sn = ConvertData.ToHexString(bt, 7, 8);
                 //已完成02则点动信息筛选出来
                 uhc.ButtonStr = Convert.ToString(bt[15], 2).PadLeft(8, '0');
@@ -675,7 +684,7 @@ namespace TorbeTor
             // one button byte at 15, then direction and gear pairs at 16-21; ControlToRelay writes
             // the same order back.
             NetRelayCurrent nd = new NetRelayCurrent();
-            nd.type = (int)bt[6];
+            nd.type = (byte)bt[6];
             nd.sn = ConvertData.ToHexString(bt, 7, 8);
             //已完成02则点动信息筛选出来
             nd.ButtonStr = Convert.ToString(bt[15], 2).PadLeft(8, '0');
@@ -700,7 +709,7 @@ namespace TorbeTor
             // the same order NetRelaySysParam writes, so adding or moving a field means changing
             // both.
             NetRelayConfigData nd = new NetRelayConfigData();
-            nd.type = (int)bt[6];
+            nd.type = (byte)bt[6];
             nd.sn = ConvertData.ToHexString(bt, 7, 8);
             nd.Rtype = bt[15];
             nd.up5 = Convert.ToString(bt[16], 2).PadLeft(8, '0');
@@ -932,7 +941,7 @@ namespace TorbeTor
             {
                 // Needs at least 20 bytes; a shorter reply returns null.
                 RelayTest rt = new RelayTest();
-                rt.type = (int)bt[6];
+                rt.type = (byte)bt[6];
                 rt.sn = ConvertData.ToHexString(bt, 7, 8);
                 rt.OpreateType = bt[15];
                 //状态1

@@ -186,7 +186,7 @@ namespace TorbeTor
 
             // The frame is sent as a limited broadcast, so every sensor on the local segment
             // receives it. The type and serial number fields are what select the intended device.
-            if (SUp(totalbyte, "255.255.255.255", sendport) > 0)
+            if (SUp(totalbyte, CommonTool.Setting("Broadcast", "255.255.255.255"), sendport) > 0)
             {
                 MessageBox.Show("提交成功!");
             }
@@ -266,7 +266,7 @@ namespace TorbeTor
             // The JSON body is built by concatenation, so a quote or backslash typed in the name
             // or type box breaks the request body.
             var sd = "{\"name\":\"" + comboBoxName.Text.Trim() + "\",\"typeName\":\"" + comboBoxtype.Text + "\",\"date\":\"" + Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd") + "\"}";
-            sd = HTTPSend.HttpPostUrlHeaders("http://192.168.2.186:8087/api/WorkUp/GetWorkRecordInfo", sd, null);
+            sd = HTTPSend.HttpPostUrlHeaders(CommonTool.Setting("WorkRecordUrl", "http://192.168.2.186:8087/api/WorkUp/GetWorkRecordInfo"), sd, null);
             // The reply is checked only for the presence of "code" and "data" before
             // deserializing. Anything else, including an empty or error reply, is shown as no
             // data.
@@ -624,7 +624,7 @@ namespace TorbeTor
                 //使用UseShellExecute属性并设置为true是解决浏览器打开但不跳转到目标地址的常见做法
                 System.Diagnostics.ProcessStartInfo psi = new System.Diagnostics.ProcessStartInfo
                 {
-                    FileName = "http://portal.example/PrivateH5/#/tabList",
+                    FileName = CommonTool.Setting("OnlineDataUrl", "http://portal.example/PrivateH5/#/tabList"),
                     UseShellExecute = true
                 };
                 System.Diagnostics.Process.Start(psi);

@@ -1,21 +1,4 @@
-using TorbeTor.bll;
-using TorbeTor.common;
-using TorbeTor.remote.atheir;
-using TorbeTor.remote.baojing;
-using TorbeTor.remote.control;
-using TorbeTor.remote.dijin;
-using TorbeTor.remote.host;
-using TorbeTor.remote.pzp;
-using TorbeTor.remote.relay;
-using TorbeTor.remote.sanji;
 using TorbeTor.remote.cybevex;
-using TorbeTor.remote.warn;
-using TorbeTor.stool;
-using HKBjServer;
-using HKPTZController;
-using HKSdkClient;
-using HKWarnServer;
-using log4net;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -619,6 +602,14 @@ namespace TorbeTor
             }
         }
 
+        public static string TcpVersion;
+        public static string TcpVersionType;
+        public static string Msg;
+        /// <summary>
+        /// 异步查询硬件升级
+        /// </summary>
+        Action<string> UpdateSoftToPost_Event = HttpGet;
+
         /// <summary>
         /// gethttp请求
         /// </summary>
@@ -630,7 +621,7 @@ namespace TorbeTor
                 // The query uses the key "vsersion" exactly as written. hardversion is always 1.
                 string param = "type=" + TcpVersionType+ "&vsersion="+Form1.TcpVersion+"&hardversion=1";
                 // param is never empty, so "?" is always appended.
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create("http://203.0.113.10:6113/API/inspectupdatehardware.ashx" + (param == "" ? "" : "?") + param);
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(CommonTool.Setting("HardwareUpdateUrl", "http://203.0.113.10:6113/API/inspectupdatehardware.ashx") + (param == "" ? "" : "?") + param);
                 request.Method = "GET";
                 request.ContentType = "text/html;charset=UTF-8";
                 HttpWebResponse response = (HttpWebResponse)request.GetResponse();

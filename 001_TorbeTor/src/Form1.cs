@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using Sunisoft.IrisSkin;
-using TorbeTor.Controller;
 using TorbeTor.TCP;
 using SToolAPI;
 using System;
@@ -12,8 +11,6 @@ using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
 using TorbeTor.remote;
-using TorbeTor.Certificate;
-using Json.Net;
 using System.Drawing;
 using System.Net.Sockets;
 using System.Net;
@@ -37,6 +34,7 @@ namespace TorbeTor
         /// value sent to the update check.
         /// </summary>
         string version = "1.0.9";//版本号
+        OutAlvorioWebAssistantVersion versionInfo = new OutAlvorioWebAssistantVersion();
         private bool m_bInitSDK = false;
         /// <summary>
         ///  Form_load加载对象
@@ -79,9 +77,9 @@ namespace TorbeTor
                 // The path is relative to the working directory, not the executable folder. If the
                 // file is missing, the outer catch swallows the error and the availability request
                 // below is never sent.
-                UpdatepictureBox.Image = Image.FromFile("Image\\stop.png");
+                UpdatepictureBox.Image = Image.FromFile("Image/stop.png");
                 // 替换成你的ip
-                string configFilePath = "http://203.0.113.10:8080/AlvorioWebAssistant/EWA.txt";
+                string configFilePath = CommonTool.Setting("EwaUrl", "http://203.0.113.10:8080/AlvorioWebAssistant/EWA.txt");
                 // The client lives for this single request and is disposed when it completes.
                 using (var client = new System.Net.Http.HttpClient())
                 {
@@ -139,7 +137,7 @@ namespace TorbeTor
                 string EpoWebParmsJson = "{\"url_type\":\"AlvorioWebAssistant\",\"version\":\"" + version + "\"}";
                 // This is a synchronous HTTP call on the UI thread, so form loading waits until
                 // the server answers or the call fails.
-                EpoWebParmsJson = TorbeTor.Controller.HTTPSend.HttpPostUrlHeaders("https://updates.example/api/Lift/GetAlvorioWebAssistantVersion", EpoWebParmsJson, null);
+                EpoWebParmsJson = TorbeTor.HTTPSend.HttpPostUrlHeaders(CommonTool.Setting("VersionUrl", "https://updates.example/api/Lift/GetAlvorioWebAssistantVersion"), EpoWebParmsJson, null);
                 // The substring check gates deserialization. A reply that lacks either word leaves
                 // the update controls hidden.
                 if (EpoWebParmsJson.Contains("code") && EpoWebParmsJson.Contains("data"))

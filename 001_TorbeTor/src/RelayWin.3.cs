@@ -3,12 +3,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
 using Newtonsoft.Json;
-using TorbeTor.itm;
-using IrisSkin2;
 
 using TorbeTor.TCP;
 using System.Web;
-using static TorbeTor.TCP.HandleTCP;
+using TorbeTor.TCP.HandleTCP;
 
 namespace TorbeTor
 {
@@ -542,7 +540,7 @@ namespace TorbeTor
         private void relayWin_Load(object sender, EventArgs e)
         {
 
-            SubjectL subL = new HandleTCP.SubjectL();
+            SubjectL subL = new SubjectL();
             // The receive delegate is set before the sender starts, so replies to the first
             // packets reach ControlCenterByte.
             mc.App_OpenL(subL);

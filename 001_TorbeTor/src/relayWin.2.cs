@@ -1,5 +1,3 @@
-using TorbeTor.Objects;
-using NPOI.XWPF.UserModel;
 using System;
 using System.ComponentModel.Design;
 using System.Drawing;

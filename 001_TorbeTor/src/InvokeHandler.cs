@@ -1,0 +1,4 @@
+namespace TorbeTor
+{
+    public delegate void InvokeHandler();
+}
