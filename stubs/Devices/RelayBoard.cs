@@ -1,0 +1,7 @@
+// SKELETON: filled in by its issue.
+namespace Devices
+{
+    public class RelayBoard : Board
+    {
+    }
+}
