@@ -1,13 +1,12 @@
-using System.Windows.Forms;
-
 namespace TorbeTor
 {
     /// <summary>
-    /// SKELETON: filled in by its issue.
+    /// 小车充电板实时数据
     /// </summary>
-    public class ChargingPanelCurrent : Form
+    public class ChargingPanelCurrent : CurrentForm
     {
         public ChargingPanelCurrent()
+            : base("小车充电板实时数据", bt => bt[6] == CommonTool.GetTypeByte("小车充电板") ? CommonTool.GetChargingPanelCurrent(bt) : null)
         {
         }
     }

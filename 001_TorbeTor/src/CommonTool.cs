@@ -961,6 +961,190 @@ namespace TorbeTor
         }
         #endregion
 
+        #region 实时数据
+        /// <summary>
+        /// 小车充电板实时数据. Layout: [6] 设备类型, [7-14] sn, [15] 充电状态 (0 未充电, 1 充电中,
+        /// 2 已充满), [16-19] POE1-POE4 (1 通电, 0 断电), [20-21] POE 断电小时, [22-23] 充电器电压,
+        /// [24-25] 电池电压, [26-27] 充电电流, [28-29] 放电电流, [30-31] 基准电压; two-byte values
+        /// are high byte first, the voltages and currents in tenths. Needs at least 35 bytes; a
+        /// shorter frame returns null.
+        /// </summary>
+        public static ChargingPanelCurrentTcp GetChargingPanelCurrent(byte[] bt)
+        {
+            try
+            {
+                LiveReader r = new LiveReader(bt);
+                ChargingPanelCurrentTcp cp = new ChargingPanelCurrentTcp();
+                cp.etype = bt[6];
+                cp.stype = GetTypeName(bt[6]);
+                cp.sn = ConvertData.ToHexString(bt, 7, 8);
+                cp.chargingStatus = ChargingStatusName(r.B());
+                cp.POE1 = r.B(); cp.NPOE1 = PoeName(cp.POE1);
+                cp.POE2 = r.B(); cp.NPOE2 = PoeName(cp.POE2);
+                cp.POE3 = r.B(); cp.NPOE3 = PoeName(cp.POE3);
+                cp.POE4 = r.B(); cp.NPOE4 = PoeName(cp.POE4);
+                cp.POE = "" + cp.POE1 + cp.POE2 + cp.POE3 + cp.POE4;
+                cp.POEbreakhours = r.W();
+                cp.ChargerVoltage = r.D();
+                cp.batteryVoltage = r.D();
+                cp.InelectricCurrent = r.D();
+                cp.OutelectricCurrent = r.D();
+                cp.referenceVoltage = r.D();
+                if (bt.Length < r.i + 3) return null;
+                return cp;
+            }
+            catch
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// 网络手柄板实时数据. Layout: [6] 设备类型, [7-14] sn, [15] 所操作的车号, [16] 网口输出,
+        /// [17] canbus 输出, [18] 485 输出 (each two bits, shown as "(1,0)"), [19] 急停按钮,
+        /// [20] 开关按钮, [21] 高度幅度手柄档位, [22] 回转手柄档位, [23] 高度幅度手柄状态, [24] 回转手柄状态,
+        /// [25-26] 高度幅度手柄 AD, [27-28] 回转手柄 AD (high byte first). Needs at least 32 bytes; a
+        /// shorter frame returns null.
+        /// </summary>
+        public static HandleCurrentTcp GetHandleCurrent(byte[] bt)
+        {
+            try
+            {
+                LiveReader r = new LiveReader(bt);
+                HandleCurrentTcp hc = new HandleCurrentTcp();
+                hc.etype = bt[6];
+                hc.stype = GetTypeName(bt[6]);
+                hc.sn = ConvertData.ToHexString(bt, 7, 8);
+                hc.lrUni = r.B() + "号车";
+                hc.netOput = r.Bits();
+                hc.CanOput = r.Bits();
+                hc.oput485 = r.Bits();
+                hc.unibutton = r.B();
+                hc.uniSwichbutton = r.B();
+                hc.HRHandleGear = r.B();
+                hc.RoHandleGear = r.B();
+                hc.HRHandlePre = r.B();
+                hc.RoHandlePre = r.B();
+                hc.HRHandleAD = r.W();
+                hc.RoHandleAD = r.W();
+                if (bt.Length < r.i + 3) return null;
+                return hc;
+            }
+            catch
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// 网络黑匣子板实时数据. Layout: [6] 设备类型, [7-14] sn, then the fields of
+        /// BlackBoxCurrentTcp in their declared order from [15]: each double two bytes signed in
+        /// tenths, each AD value, POEbreakhours and the power fields two bytes, each state, lamp,
+        /// 倍率 and code one byte; the N* texts come from the code before them (本地控制/静音 0 关 1 开,
+        /// 通讯 0 4G网络 1 DTU 2 WIFI), POE from POE1-POE4 and chargingStatus as in the charging
+        /// panel. Two-byte values are high byte first. Needs at least 84 bytes; a shorter frame
+        /// returns null.
+        /// </summary>
+        public static BlackBoxCurrentTcp GetBlackBoxCurrent(byte[] bt)
+        {
+            try
+            {
+                LiveReader r = new LiveReader(bt);
+                BlackBoxCurrentTcp bb = new BlackBoxCurrentTcp();
+                bb.sn = ConvertData.ToHexString(bt, 7, 8);
+                bb.etype = bt[6];
+                bb.stype = GetTypeName(bt[6]);
+                bb.Height = r.D(); bb.HeightPre = r.B(); bb.HeightAD = r.W();
+                bb.Range = r.D(); bb.RangePre = r.B(); bb.RangeAD = r.W();
+                bb.Roration = r.D(); bb.RorationPre = r.B(); bb.RorationAD = r.W();
+                bb.Weight = r.D(); bb.WeightPre = r.B(); bb.WeightAD = r.W();
+                bb.Moment = r.D(); bb.MomentPre = r.B();
+                bb.Angle = r.D(); bb.AngelPre = r.B();
+                bb.AngleY = r.D();
+                bb.WindSpeed = r.D(); bb.WindScale = r.D(); bb.WindSpeedPre = r.B();
+                bb.Rate = r.B();
+                bb.SaftWeight = r.D();
+                bb.ControlStatus = r.B(); bb.NControlStatus = bb.ControlStatus == 1 ? "开" : "关";
+                bb.MuteStatus = r.B(); bb.NMuteStatus = bb.MuteStatus == 1 ? "开" : "关";
+                bb.HeightUpLampStatus = r.B();
+                bb.HeightDownLampStatus = r.B();
+                bb.RangeFrontLampStatus = r.B();
+                bb.RangetAfterLampStatus = r.B();
+                bb.RorationLeftLampStatus = r.B();
+                bb.RorationRightLampStatus = r.B();
+                bb.Voltage = r.D();
+                bb.telecommunications = r.B();
+                bb.Ntelecommunications = bb.telecommunications == 0 ? "4G网络" : bb.telecommunications == 1 ? "DTU" : "WIFI";
+                bb.ToLoadHeight = r.D();
+                bb.chargingStatus = ChargingStatusName(r.B());
+                bb.POE1 = r.B(); bb.NPOE1 = PoeName(bb.POE1);
+                bb.POE2 = r.B(); bb.NPOE2 = PoeName(bb.POE2);
+                bb.POE3 = r.B(); bb.NPOE3 = PoeName(bb.POE3);
+                bb.POE4 = r.B(); bb.NPOE4 = PoeName(bb.POE4);
+                bb.POE = "" + bb.POE1 + bb.POE2 + bb.POE3 + bb.POE4;
+                bb.POEbreakhours = r.W();
+                bb.ChargerVoltage = (short)r.W();
+                bb.batteryVoltage = (short)r.W();
+                bb.InelectricCurrent = r.W();
+                bb.OutelectricCurrent = r.W();
+                bb.referenceVoltage = (short)r.W();
+                if (bt.Length < r.i + 3) return null;
+                return bb;
+            }
+            catch
+            {
+                return null;
+            }
+        }
+
+        private static string ChargingStatusName(byte code)
+        {
+            return code == 1 ? "充电中" : code == 2 ? "已充满" : "未充电";
+        }
+
+        private static string PoeName(short poe)
+        {
+            return poe == 1 ? "通电" : "断电";
+        }
+
+        /// <summary>
+        /// Reads a live-data frame field by field from index 15; a frame must still hold the
+        /// checksum and the EC ED trailer after the last field (i + 3 bytes).
+        /// </summary>
+        private class LiveReader
+        {
+            private readonly byte[] bt;
+            public int i = 15;
+
+            public LiveReader(byte[] bt)
+            {
+                this.bt = bt;
+            }
+
+            public byte B()
+            {
+                return bt[i++];
+            }
+
+            public int W()
+            {
+                i += 2;
+                return (bt[i - 2] << 8) + bt[i - 1];
+            }
+
+            public double D()
+            {
+                return (short)W() / 10D;
+            }
+
+            public string Bits()
+            {
+                byte b = B();
+                return "(" + ((b >> 1) & 1) + "," + (b & 1) + ")";
+            }
+        }
+        #endregion
+
         /// <summary>
         /// 写入日志
         /// </summary>
