@@ -1,0 +1,138 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Devices;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace TorbeTor.Tests
+{
+    /// <summary>
+    /// Form1's host controller page (tabPage7) against the host stand-in on 127.0.0.1:5001.
+    /// </summary>
+    [Collection("serial")]
+    public class HostPageTests
+    {
+        static bool Pump(Func<bool> ok)
+        {
+            DateTime end = DateTime.Now.AddSeconds(5);
+            while (!ok() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(20); }
+            return ok();
+        }
+
+        /// <summary>Runs act on this thread, answering each message box it shows; returns their texts (Mono's MessageBoxForm).</summary>
+        static List<string> Boxes(Action act, DialogResult answer = DialogResult.OK)
+        {
+            var seen = new List<string>();
+            var t = new System.Windows.Forms.Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form b in Application.OpenForms.Cast<Form>().Where(b => b.GetType().Name == "MessageBoxForm" && b.DialogResult == DialogResult.None).ToList())
+                {
+                    seen.Add(Priv.Get<string>(b, "msgbox_text"));
+                    b.DialogResult = answer;
+                }
+            };
+            t.Start();
+            try { act(); } finally { t.Dispose(); }
+            return seen;
+        }
+
+        /// <summary>Form1 linked to the stand-in through 链接.</summary>
+        static Form1 Linked()
+        {
+            HostStub.Start();
+            Form1 f = new Form1();
+            IntPtr h = f.Handle;
+            Priv.Get<TextBox>(f, "txt_remote_text").Text = "127.0.0.1";
+            Priv.Call(f, "bt_remote_connect_Click", null, EventArgs.Empty);
+            Assert.Equal("关闭", Priv.Get<Button>(f, "bt_remote_connect").Text);
+            return f;
+        }
+
+        static void Close(Form1 f)
+        {
+            Priv.Call(f, "bt_remote_connect_Click", null, EventArgs.Empty);
+            f.Dispose();
+        }
+
+        [Fact]
+        public void GetparamByte_WritesLoadNetParamJson()
+        {
+            Assert.Equal("{\"code\":5,\"data\":null,\"version\":null,\"versionType\":null}", System.Text.Encoding.UTF8.GetString(TcpLoad.GetparamByte(5)));
+            Assert.Equal("{\"code\":6,\"data\":\"7E7E0E0C\",\"version\":null,\"versionType\":null}", System.Text.Encoding.UTF8.GetString(TcpLoad.GetparamByte(6, "7E7E0E0C")));
+        }
+
+        /// <summary>M1–M3: 链接, 获取参数 (code 0 → BindCrameWin) and 刷新 (code 1 → BindCraneWinCurrent).</summary>
+        [Fact]
+        public void ReadAndRefresh_FillThePageFromTheHost()
+        {
+            Form1 f = Linked();
+            try
+            {
+                Priv.Call(f, "bt_getp_Click", null, EventArgs.Empty);
+                Assert.True(Pump(() => Priv.Get<Label>(f, "la_version").Text == "显示屏版本：" + HostStub.Version));
+                Assert.Equal((string)HostStub.Param["dgpwd"], Priv.Get<TextBox>(f, "txt_dg_pwd").Text);
+                Assert.Equal((string)HostStub.Param["rootip"], Priv.Get<TextBox>(f, "txt_root_ip").Text);
+                Assert.Equal(HostStub.Param["List"].Count(), Priv.Get<ListBox>(f, "list_result").Items.Count);
+                Assert.Equal(HostStub.VersionType, Form1.TcpVersionType);
+
+                Priv.Call(f, "bt_refrash_Click", null, EventArgs.Empty);
+                Assert.True(Pump(() => Priv.Get<TextBox>(f, "txt_end").Text != "0" && Priv.Get<TextBox>(f, "txt_end").Text != ""));
+                Assert.StartsWith("当前高度:", Priv.Get<Label>(f, "la_video_height").Text);
+                Assert.Equal("当前高度AD:" + Priv.Get<TextBox>(f, "txt_end").Text, Priv.Get<Label>(f, "la_video_heightAD").Text);
+            }
+            finally { Close(f); }
+        }
+
+        /// <summary>M4 and M5: a rejected field sends nothing; a good save is read back; 重启主控.</summary>
+        [Fact]
+        public void Save_ChecksThenStoresOnTheHost_Reboot()
+        {
+            Form1 f = Linked();
+            try
+            {
+                Priv.Call(f, "bt_getp_Click", null, EventArgs.Empty);
+                Assert.True(Pump(() => Priv.Get<ListBox>(f, "list_result").Items.Count > 0));
+                string pwd = "t" + DateTime.Now.Ticks % 10000;
+                Priv.Get<TextBox>(f, "txt_dg_pwd").Text = pwd;
+                Priv.Get<TextBox>(f, "txt_handcram").Text = "0.5";
+                Assert.Equal(new[] { "手动变焦系数必须大于等于1" }, Boxes(() => Priv.Call(f, "WindInfoToLoadClass")));
+                Thread.Sleep(300);
+                Assert.NotEqual(pwd, (string)HostStub.Param["dgpwd"]);
+
+                Priv.Get<TextBox>(f, "txt_handcram").Text = "2";
+                Priv.Set(f, "SaveTime", DateTime.Now.AddSeconds(-6));   // past the 5 s throttle from the window's opening
+                Assert.Equal(new[] { "您确定要继续吗？", "参数发送成功！" }, Boxes(() => Priv.Call(f, "bt_Save_Click", null, EventArgs.Empty), DialogResult.Yes));
+                Priv.Get<TextBox>(f, "txt_dg_pwd").Text = "";
+                Priv.Call(f, "bt_getp_Click", null, EventArgs.Empty);
+                Assert.True(Pump(() => Priv.Get<TextBox>(f, "txt_dg_pwd").Text == pwd));
+
+                Assert.Equal(new[] { "重启指令发送成功；正在重启，请稍后再链接..." }, Boxes(() => Priv.Call(f, "bt_reboot_Click", null, EventArgs.Empty)));
+            }
+            finally { Close(f); }
+        }
+
+        /// <summary>M6: no version → no remote upgrade; the update check's answer decides between 7 and "latest".</summary>
+        [Fact]
+        public void Upgrade_DependsOnVersionAndUpdateAnswer()
+        {
+            Form1 f = Linked();
+            try
+            {
+                Form1.TcpVersion = null;
+                Assert.Equal(new[] { "该设备不具备地面端远程升级的功能，请在塔机上升级！" }, Boxes(() => Priv.Call(f, "bt_systemupdate_Click", null, EventArgs.Empty)));
+                IAsyncResult done = Task.FromResult(0);
+                Form1.Msg = null;
+                Assert.Equal(new[] { "当前已是最新版本，无需升级！" }, Boxes(() => Priv.Call(f, "huidiao", done)));
+                Form1.Msg = "type=3&version=9.9.9";
+                Assert.Equal(new[] { "存在更新程序，现在确定要升级吗？" }, Boxes(() => Priv.Call(f, "huidiao", done), DialogResult.Yes));
+                Assert.Equal("关闭", Priv.Get<Button>(f, "bt_remote_connect").Text);
+            }
+            finally { Form1.Msg = null; Close(f); }
+        }
+    }
+}
