@@ -1,6 +1,7 @@
 // Stand-in boards' live-data frames (the "实时数据" of the sensor board page): values that
 // change each second, in the layouts of CommonTool.GetChargingPanelCurrent (type 0),
-// GetHandleCurrent (type 0x50) and GetBlackBoxCurrent (type 0x80).
+// GetHandleCurrent (type 0x50) and GetBlackBoxCurrent (type 0x80), as command 0x11 frames (a
+// command no request of the tool uses).
 using System;
 using System.Collections.Generic;
 
@@ -30,7 +31,7 @@ namespace Devices
             List<byte> p = new List<byte> { (byte)(t % 3), 1, (byte)(t % 2), 1, 0 };
             Word(p, 12);
             foreach (int v in new[] { 240 + t % 10, 120 + t % 5, 15 + t % 7, 8 + t % 3, 50 }) Word(p, v);
-            return b.Frame(0x02, p.ToArray());
+            return b.Frame(0x11, p.ToArray());
         }
 
         static byte[] Handle(Board b)
@@ -39,7 +40,7 @@ namespace Devices
             List<byte> p = new List<byte> { 1, (byte)(t % 4), 1, 2, 0, 1, (byte)(t % 100), (byte)(99 - t % 100), (byte)(t % 3), 0 };
             Word(p, 2000 + t % 100);
             Word(p, 1800 + t % 50);
-            return b.Frame(0x02, p.ToArray());
+            return b.Frame(0x11, p.ToArray());
         }
 
         static byte[] BlackBox(Board b)
@@ -65,7 +66,7 @@ namespace Devices
             p.AddRange(new byte[] { 1, 1, 1, 0, 1 });
             Word(p, 12);
             foreach (int v in new[] { 240, 120, 15 + t % 7, 8, 50 }) Word(p, v);
-            return b.Frame(0x02, p.ToArray());
+            return b.Frame(0x11, p.ToArray());
         }
     }
 }
