@@ -5,6 +5,7 @@ using Xunit;
 
 namespace TorbeTor.Tests
 {
+    [Collection("serial")]
     public class SToolApiTests
     {
         [Fact]
