@@ -1921,6 +1921,7 @@ namespace TorbeTor
             this.workdataGridView.RowTemplate.Height = 23;
             this.workdataGridView.Size = new System.Drawing.Size(1196, 517);
             this.workdataGridView.TabIndex = 2;
+            this.workdataGridView.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.WorkdataGridView_CellContentClick);
             // 
             // num
             // 
