@@ -1,4 +1,5 @@
 using System;
+using System.Web.Script.Serialization;
 using System.Windows.Forms;
 
 namespace TorbeTor
@@ -16,6 +17,48 @@ namespace TorbeTor
 
         private void bt_cparamconnect_Click(object sender, EventArgs e)
         {
+            // 按钮文字即连接状态：“链接”为未连接
+            if (bt_cparamconnect.Text.Equals("链接"))
+            {
+                var ip = txt_uprangeip.Text;
+                if (!CommonTool.MatchIP(ip))
+                {
+                    MessageBox.Show("主机IP地址不合法！");
+                    return;
+                }
+                // 连接后的第一帧重新显示模式、方向、归零和区域勾选
+                RateChange = -1;
+                maints.ttj = new TcpMainToJson(RecSensorJson);
+                if (maints.StartTcp(ip))
+                {
+                    bt_cparamconnect.Text = "关闭";
+                }
+                else
+                {
+                    MessageBox.Show("主机链接失败，请确定主机ip!");
+                }
+            }
+            else
+            {
+                timer1.Stop();
+                maints.CloseTcp();
+                bt_cparamconnect.Text = "链接";
+            }
+        }
+
+        /// <summary>
+        /// 主机返回：code 4 的 data 为传感器参数块的十六进制，交给 BindWin（在界面线程上）
+        /// </summary>
+        private void RecSensorJson(string json, short t)
+        {
+            try
+            {
+                LoadNetParam Dls = new JavaScriptSerializer().Deserialize<LoadNetParam>(json);
+                if (Dls.code == 4)
+                    this.BeginInvoke((MethodInvoker)delegate { BindWin(Dls.data.ToString()); });
+            }
+            catch
+            { }
         }
     }
 }

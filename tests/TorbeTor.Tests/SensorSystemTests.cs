@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Devices;
+using Xunit;
+
+namespace TorbeTor.Tests
+{
+    /// <summary>
+    /// SensorSystem (设备设置 › 传感器标定): the sensor parameter block, and the window against the host stand-in on 127.0.0.1:5001.
+    /// </summary>
+    [Collection("serial")]
+    public class SensorSystemTests
+    {
+        static bool Pump(Func<bool> ok)
+        {
+            DateTime end = DateTime.Now.AddSeconds(5);
+            while (!ok() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(20); }
+            return ok();
+        }
+
+        /// <summary>Runs act, answering each message box it shows with answer; returns their texts (Mono's MessageBoxForm).</summary>
+        static List<string> Boxes(Action act, DialogResult answer)
+        {
+            var seen = new List<string>();
+            var t = new System.Windows.Forms.Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form b in Application.OpenForms.Cast<Form>().Where(b => b.GetType().Name == "MessageBoxForm" && b.DialogResult == DialogResult.None).ToList())
+                {
+                    seen.Add(Priv.Get<string>(b, "msgbox_text"));
+                    b.DialogResult = answer;
+                }
+            };
+            t.Start();
+            try { act(); } finally { t.Dispose(); }
+            return seen;
+        }
+
+        static T C<T>(SensorSystem f, string name) => Priv.Get<T>(f, name);
+
+        /// <summary>A window showing the stand-in's starting block (angle mode, rate 2, region 1 with three points).</summary>
+        static SensorSystem Bound(out byte[] block)
+        {
+            block = (byte[])Priv.Call(typeof(HostStub), "NewSensorBlock");
+            SensorSystem f = new SensorSystem();
+            IntPtr h = f.Handle;
+            Priv.Call(f, "BindWin", BitConverter.ToString(block).Replace("-", ""));
+            return f;
+        }
+
+        /// <summary>S2/S6: BindWin fills the fields from the block, SaveToControlTcp packs them back into the same bytes.</summary>
+        [Fact]
+        public void BindWin_ThenSaveToControlTcp_GivesTheSameBlock()
+        {
+            using (SensorSystem f = Bound(out byte[] block))
+            {
+                Assert.Equal("3000", C<TextBox>(f, "txt_uplimit_value").Text);
+                Assert.Equal("-180", C<TextBox>(f, "txt_rotationleft").Text);
+                Assert.Equal("12.5", C<TextBox>(f, "txt_maxweight").Text);
+                Assert.Equal("2.0", C<TextBox>(f, "txt_heightupwarnvalue").Text);
+                Assert.Equal("45", C<TextBox>(f, "txt_pRegionalprotection1Top2rotation").Text);
+                Assert.True(C<CheckBox>(f, "check_region1").Checked);
+                Assert.False(C<CheckBox>(f, "check_region2").Checked);
+                Assert.Equal("是", C<Button>(f, "bt_height_zero").Text);
+                Assert.Equal("正方向", C<Button>(f, "bt_Driect").Text);
+                Assert.Same(C<TabPage>(f, "tabPage8"), C<TabControl>(f, "tabControl2").SelectedTab);
+                Assert.Equal(Color.YellowGreen, C<Button>(f, "bt_rate2").BackColor);
+
+                byte[] frame = CommonTool.BytesToHexString((string)Priv.Call(f, "SaveToControlTcp", ""));
+                Assert.Equal(new byte[] { 0x7E, 0x7E, 0x0E, 0x0C, 0x01, 0x14 }, frame.Take(6));
+                Assert.Equal(block, frame.Skip(6).Take(block.Length));
+                Assert.Equal(new byte[] { 0x7D, 0x7D }, frame.Skip(6 + block.Length + 1));
+            }
+        }
+
+        [Fact]
+        public void ValidateParameters_RejectsANonNumber()
+        {
+            using (SensorSystem f = Bound(out _))
+            {
+                Assert.True((bool)Priv.Call(f, "ValidateParameters"));
+                C<TextBox>(f, "txt_maxrange4").Text = "abc";
+                Assert.False((bool)Priv.Call(f, "ValidateParameters"));
+            }
+        }
+
+        /// <summary>A window linked to the stand-in through 链接, after one poll (code 4) has filled it.</summary>
+        static SensorSystem Polled()
+        {
+            HostStub.Start();
+            SensorSystem f = new SensorSystem();
+            f.Show();
+            C<TextBox>(f, "txt_uprangeip").Text = "127.0.0.1";
+            Priv.Call(f, "bt_cparamconnect_Click", null, EventArgs.Empty);
+            Assert.Equal("关闭", C<Button>(f, "bt_cparamconnect").Text);
+            Priv.Call(f, "timer1_Tick", null, EventArgs.Empty);
+            Assert.True(Pump(() => C<TextBox>(f, "txt_maxweight2").Text != ""));
+            return f;
+        }
+
+        /// <summary>S1, S2, S6, S8: link, poll, 保存 (code 6) closes the window, and reading again shows what was saved.</summary>
+        [Fact]
+        public void Save_SendsTheBlockAndReadingAgainShowsIt()
+        {
+            SensorSystem f = new SensorSystem();
+            C<TextBox>(f, "txt_uprangeip").Text = "192.168.";
+            Assert.Equal(new[] { "主机IP地址不合法！" }, Boxes(() => Priv.Call(f, "bt_cparamconnect_Click", null, EventArgs.Empty), DialogResult.OK));
+            f.Dispose();
+
+            f = Polled();
+            C<TextBox>(f, "txt_maxweight2").Text = "15";
+            Priv.Call(f, "bt_rate2_Click", C<Button>(f, "bt_rate4"), EventArgs.Empty);
+            Assert.Equal(new[] { "您确定要继续吗？", "提交成功！参数获取已断开！" }, Boxes(() => Priv.Call(f, "button10_Click", null, EventArgs.Empty), DialogResult.Yes));
+            Assert.False(f.Visible);
+            f.Dispose();
+
+            f = Polled();
+            try
+            {
+                Assert.Equal("15", C<TextBox>(f, "txt_maxweight2").Text);
+                Assert.Equal(Color.YellowGreen, C<Button>(f, "bt_rate4").BackColor);
+            }
+            finally { f.Close(); f.Dispose(); }
+        }
+    }
+}
