@@ -305,7 +305,7 @@ namespace TorbeTor
                         // Exports load a template workbook from the program folder and fill its
                         // first sheet from row 1 on, so row 0 of the template, the header, is
                         // kept. A missing template throws and is shown by the catch block.
-                        var filePath = Path.GetFullPath(AppDomain.CurrentDomain.BaseDirectory) + "工作记录.xlsx";
+                        var filePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "工作记录.xlsx");
                         NPOI.XSSF.UserModel.XSSFWorkbook userWorkbook = null;
                         using (FileStream fileStream = System.IO.File.Open(filePath, System.IO.FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                         {
@@ -524,7 +524,7 @@ namespace TorbeTor
                     {
                         String path = hsfolderBrowserDialog.SelectedPath;
 
-                        var filePath = Path.GetFullPath(AppDomain.CurrentDomain.BaseDirectory) + "历史数据.xlsx";
+                        var filePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "历史数据.xlsx");
                         var sn = string.Empty;
                         NPOI.XSSF.UserModel.XSSFWorkbook userWorkbook = null;
                         using (FileStream fileStream = System.IO.File.Open(filePath, System.IO.FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
