@@ -3771,6 +3771,7 @@ namespace TorbeTor
             this.Name = "relayWin";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "网络继电器设置";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.relayWin_FormClosing);
             this.Load += new System.EventHandler(this.relayWin_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox2.ResumeLayout(false);
