@@ -572,9 +572,7 @@ namespace TorbeTor
 
         private void relayWin_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Releases the server opened in Load so the window can be opened again, and stops the
-            // repeat sending, whose thread would otherwise keep sending to the board.
-            cReset = 0;
+            // Releases the server opened in Load so the window can be opened again.
             mc.App_CloseL();
         }
 
