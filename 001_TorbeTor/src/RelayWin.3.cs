@@ -572,7 +572,9 @@ namespace TorbeTor
 
         private void relayWin_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Releases the server opened in Load so the window can be opened again.
+            // Releases the server opened in Load so the window can be opened again, and stops the
+            // repeat sending, whose thread would otherwise keep sending to the board.
+            cReset = 0;
             mc.App_CloseL();
         }
 

@@ -507,7 +507,9 @@ namespace TorbeTor
        
         private void calibrationWin_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closes the link opened in Load. The polling thread is not stopped here.
+            // Closes the link opened in Load and stops the polling, whose thread would otherwise
+            // keep requesting through the server after the window is gone.
+            cReset = 0;
             mc.App_CloseL();
         }
 

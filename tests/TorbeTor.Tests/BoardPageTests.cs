@@ -30,31 +30,6 @@ namespace TorbeTor.Tests
                 .Concat(new byte[] { (byte)(CommonTool.CheckSum(b, 0, b.Length) + csWrong), 0xEC, 0xED }).ToArray();
         }
 
-        static void Pump(Func<bool> ok)
-        {
-            DateTime end = DateTime.Now.AddSeconds(5);
-            while (!ok() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(20); }
-            Assert.True(ok());
-        }
-
-        /// <summary>Runs act on this thread, closing each message box it shows; returns their texts (Mono's MessageBoxForm).</summary>
-        static List<string> Boxes(Action act)
-        {
-            var seen = new List<string>();
-            var t = new System.Windows.Forms.Timer { Interval = 50 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form b in Application.OpenForms.Cast<Form>().Where(b => b.GetType().Name == "MessageBoxForm" && b.DialogResult == DialogResult.None).ToList())
-                {
-                    seen.Add(Priv.Get<string>(b, "msgbox_text"));
-                    b.DialogResult = DialogResult.OK;
-                }
-            };
-            t.Start();
-            try { act(); } finally { t.Dispose(); }
-            return seen;
-        }
-
         /// <summary>Form1 with 打开侦测 on, after the given discovery frames listed the boards sns.</summary>
         static Form1 Detecting(string[] sns, params byte[][] frames)
         {
@@ -63,7 +38,7 @@ namespace TorbeTor.Tests
             Priv.Call(f, "bt_udp_Click", null, EventArgs.Empty);
             using (UdpClient u = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
                 foreach (byte[] d in frames) u.Send(d, d.Length, "127.0.0.1", 6229);
-            Pump(() => sns.All(sn => Row(f, sn) != null));
+            Assert.True(Priv.Pump(() => sns.All(sn => Row(f, sn) != null)));
             return f;
         }
 
@@ -118,13 +93,13 @@ namespace TorbeTor.Tests
                     Assert.Equal(new[] { "网络继电器", "1122334455667788", "127.0.0.2", "17492", "17492", "6816" },
                         new[] { "txt_e_typevalue", "txt_sn_value", "txt_hardipvalue", "txt_hardportvalue", "la_Senserport", "txt_upportvalue" }.Select(n => Priv.Get<Control>(f, n).Text));
                     Set(f, "txt_hardipvalue", "127.0.0.9"); Set(f, "txt_upportvalue", "6818"); Set(f, "txt_hardportvalue", "7022");
-                    Assert.Equal(new[] { "提交成功!" }, Boxes(() => Priv.Call(f, "button3_Click", null, EventArgs.Empty)));
+                    Assert.Equal(new[] { "提交成功!" }, Priv.Dialogs(() => Priv.Call(f, "button3_Click", null, EventArgs.Empty)));
                     Assert.Equal("EAEB0204002109" + "1122334455667788" + "7F000009FFFFFF007F00000172727272" + "1B6E" + "7F000001" + "1AA2" + "FFECED",
                         ConvertData.ToHexString(board.Receive(ref from), 0, 42));
 
                     Priv.Call(f, "dataGrid_CellClick", null, new DataGridViewCellEventArgs(1, Row(f, "0000000000000A00").Index));
                     Priv.Get<CheckBox>(f, "checkBoxReboot").Checked = true;
-                    Assert.Equal(new[] { "提交成功!" }, Boxes(() => Priv.Call(f, "button3_Click", null, EventArgs.Empty)));
+                    Assert.Equal(new[] { "提交成功!" }, Priv.Dialogs(() => Priv.Call(f, "button3_Click", null, EventArgs.Empty)));
                     Assert.Equal("EAEB0204002600" + "0000000000000A00" + "7F000003FFFFFF007F00000172727272" + "4455" + "7F000001" + "1AA0" + "0F00780100" + "2CECED",
                         ConvertData.ToHexString(board0.Receive(ref from), 0, 47));
                 }
@@ -139,7 +114,7 @@ namespace TorbeTor.Tests
             Form1 f = new Form1();
             try
             {
-                Func<string> click = () => string.Join("|", Boxes(() => Priv.Call(f, "button3_Click", null, EventArgs.Empty)));
+                Func<string> click = () => string.Join("|", Priv.Dialogs(() => Priv.Call(f, "button3_Click", null, EventArgs.Empty)));
                 Assert.Equal("请选择需要操作的传感器!!", click());
                 Set(f, "txt_e_typevalue", "网络继电器"); Set(f, "txt_hardipvalue", "127.0.0");
                 Assert.Equal("单片机IP不合法!!", click());

@@ -32,27 +32,6 @@ namespace TorbeTor.Tests
                 + "\",\"CDate\":\"2026-12-13 09:0" + i + ":00\",\"CollisionWaranAlarm\":\"" + collision + "\",\"RegionWarnAlarm\":\"" + region + "\",\"AntiOnline\":\"1\"}";
         }
 
-        /// <summary>
-        /// Runs act on this thread, answering each dialog it shows through its OK (accept) button, as closing
-        /// Mono's file dialog otherwise counts as Cancel; returns the message boxes' texts and the other dialogs' titles.
-        /// </summary>
-        static List<string> Answer(Action act)
-        {
-            var seen = new List<string>();
-            var t = new System.Windows.Forms.Timer { Interval = 50 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form d in Application.OpenForms.Cast<Form>().Where(d => d.Modal && !d.InvokeRequired && d.DialogResult == DialogResult.None).ToList())
-                {
-                    seen.Add(d.GetType().Name == "MessageBoxForm" ? Priv.Get<string>(d, "msgbox_text") : d.Text);
-                    if (d.AcceptButton != null) d.AcceptButton.PerformClick(); else d.DialogResult = DialogResult.OK;
-                }
-            };
-            t.Start();
-            try { act(); } finally { t.Dispose(); }
-            return seen;
-        }
-
         /// <summary>Form1 with the history list imported through 导入 from a file of two CRLF-ended JSON lines.</summary>
         static Form1 Imported(string dir)
         {
@@ -62,7 +41,7 @@ namespace TorbeTor.Tests
             Form1 f = new Form1();
             IntPtr h = f.Handle;
             Priv.Get<OpenFileDialog>(f, "openFilebtn").FileName = file;
-            Assert.Equal(new[] { "请选择文件" }, Answer(() => Priv.Call(f, "Import_Click", null, EventArgs.Empty)));
+            Assert.Equal(new[] { "请选择文件" }, Priv.Dialogs(() => Priv.Call(f, "Import_Click", null, EventArgs.Empty)));
             return f;
         }
 
@@ -94,7 +73,7 @@ namespace TorbeTor.Tests
             using (Form1 f = Imported(dir))
             {
                 Priv.Get<FolderBrowserDialog>(f, "hsfolderBrowserDialog").SelectedPath = dir;
-                List<string> seen = Answer(() => Priv.Call(f, "export_Click", null, EventArgs.Empty));
+                List<string> seen = Priv.Dialogs(() => Priv.Call(f, "export_Click", null, EventArgs.Empty));
                 string name = Path.GetFileName(Directory.GetFiles(dir, "*.xlsx").Single());
                 Assert.StartsWith("TC01历史数据", name);
                 Assert.Equal(new[] { "Browse For Folder", "导出成功！\r\n文件路径:" + dir + "\\" + name }, seen);

@@ -16,31 +16,6 @@ namespace TorbeTor.Tests
     [Collection("serial")]
     public class HostPageTests
     {
-        static bool Pump(Func<bool> ok)
-        {
-            DateTime end = DateTime.Now.AddSeconds(5);
-            while (!ok() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(20); }
-            return ok();
-        }
-
-        /// <summary>Runs act on this thread, answering each message box it shows; returns their texts (Mono's MessageBoxForm).</summary>
-        static List<string> Boxes(Action act, DialogResult answer = DialogResult.OK)
-        {
-            var seen = new List<string>();
-            var t = new System.Windows.Forms.Timer { Interval = 50 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form b in Application.OpenForms.Cast<Form>().Where(b => b.GetType().Name == "MessageBoxForm" && b.DialogResult == DialogResult.None).ToList())
-                {
-                    seen.Add(Priv.Get<string>(b, "msgbox_text"));
-                    b.DialogResult = answer;
-                }
-            };
-            t.Start();
-            try { act(); } finally { t.Dispose(); }
-            return seen;
-        }
-
         /// <summary>Form1 linked to the stand-in through 链接.</summary>
         static Form1 Linked()
         {
@@ -74,14 +49,14 @@ namespace TorbeTor.Tests
             try
             {
                 Priv.Call(f, "bt_getp_Click", null, EventArgs.Empty);
-                Assert.True(Pump(() => Priv.Get<Label>(f, "la_version").Text == "显示屏版本：" + HostStub.Version));
+                Assert.True(Priv.Pump(() => Priv.Get<Label>(f, "la_version").Text == "显示屏版本：" + HostStub.Version));
                 Assert.Equal((string)HostStub.Param["dgpwd"], Priv.Get<TextBox>(f, "txt_dg_pwd").Text);
                 Assert.Equal((string)HostStub.Param["rootip"], Priv.Get<TextBox>(f, "txt_root_ip").Text);
                 Assert.Equal(HostStub.Param["List"].Count(), Priv.Get<ListBox>(f, "list_result").Items.Count);
                 Assert.Equal(HostStub.VersionType, Form1.TcpVersionType);
 
                 Priv.Call(f, "bt_refrash_Click", null, EventArgs.Empty);
-                Assert.True(Pump(() => Priv.Get<TextBox>(f, "txt_end").Text != "0" && Priv.Get<TextBox>(f, "txt_end").Text != ""));
+                Assert.True(Priv.Pump(() => Priv.Get<TextBox>(f, "txt_end").Text != "0" && Priv.Get<TextBox>(f, "txt_end").Text != ""));
                 Assert.StartsWith("当前高度:", Priv.Get<Label>(f, "la_video_height").Text);
                 Assert.Equal("当前高度AD:" + Priv.Get<TextBox>(f, "txt_end").Text, Priv.Get<Label>(f, "la_video_heightAD").Text);
             }
@@ -96,22 +71,22 @@ namespace TorbeTor.Tests
             try
             {
                 Priv.Call(f, "bt_getp_Click", null, EventArgs.Empty);
-                Assert.True(Pump(() => Priv.Get<ListBox>(f, "list_result").Items.Count > 0));
+                Assert.True(Priv.Pump(() => Priv.Get<ListBox>(f, "list_result").Items.Count > 0));
                 string pwd = "t" + DateTime.Now.Ticks % 10000;
                 Priv.Get<TextBox>(f, "txt_dg_pwd").Text = pwd;
                 Priv.Get<TextBox>(f, "txt_handcram").Text = "0.5";
-                Assert.Equal(new[] { "手动变焦系数必须大于等于1" }, Boxes(() => Priv.Call(f, "WindInfoToLoadClass")));
+                Assert.Equal(new[] { "手动变焦系数必须大于等于1" }, Priv.Dialogs(() => Priv.Call(f, "WindInfoToLoadClass")));
                 Thread.Sleep(300);
                 Assert.NotEqual(pwd, (string)HostStub.Param["dgpwd"]);
 
                 Priv.Get<TextBox>(f, "txt_handcram").Text = "2";
                 Priv.Set(f, "SaveTime", DateTime.Now.AddSeconds(-6));   // past the 5 s throttle from the window's opening
-                Assert.Equal(new[] { "您确定要继续吗？", "参数发送成功！" }, Boxes(() => Priv.Call(f, "bt_Save_Click", null, EventArgs.Empty), DialogResult.Yes));
+                Assert.Equal(new[] { "您确定要继续吗？", "参数发送成功！" }, Priv.Dialogs(() => Priv.Call(f, "bt_Save_Click", null, EventArgs.Empty), DialogResult.Yes));
                 Priv.Get<TextBox>(f, "txt_dg_pwd").Text = "";
                 Priv.Call(f, "bt_getp_Click", null, EventArgs.Empty);
-                Assert.True(Pump(() => Priv.Get<TextBox>(f, "txt_dg_pwd").Text == pwd));
+                Assert.True(Priv.Pump(() => Priv.Get<TextBox>(f, "txt_dg_pwd").Text == pwd));
 
-                Assert.Equal(new[] { "重启指令发送成功；正在重启，请稍后再链接..." }, Boxes(() => Priv.Call(f, "bt_reboot_Click", null, EventArgs.Empty)));
+                Assert.Equal(new[] { "重启指令发送成功；正在重启，请稍后再链接..." }, Priv.Dialogs(() => Priv.Call(f, "bt_reboot_Click", null, EventArgs.Empty)));
             }
             finally { Close(f); }
         }
@@ -124,12 +99,12 @@ namespace TorbeTor.Tests
             try
             {
                 Form1.TcpVersion = null;
-                Assert.Equal(new[] { "该设备不具备地面端远程升级的功能，请在塔机上升级！" }, Boxes(() => Priv.Call(f, "bt_systemupdate_Click", null, EventArgs.Empty)));
+                Assert.Equal(new[] { "该设备不具备地面端远程升级的功能，请在塔机上升级！" }, Priv.Dialogs(() => Priv.Call(f, "bt_systemupdate_Click", null, EventArgs.Empty)));
                 IAsyncResult done = Task.FromResult(0);
                 Form1.Msg = null;
-                Assert.Equal(new[] { "当前已是最新版本，无需升级！" }, Boxes(() => Priv.Call(f, "huidiao", done)));
+                Assert.Equal(new[] { "当前已是最新版本，无需升级！" }, Priv.Dialogs(() => Priv.Call(f, "huidiao", done)));
                 Form1.Msg = "type=3&version=9.9.9";
-                Assert.Equal(new[] { "存在更新程序，现在确定要升级吗？" }, Boxes(() => Priv.Call(f, "huidiao", done), DialogResult.Yes));
+                Assert.Equal(new[] { "存在更新程序，现在确定要升级吗？" }, Priv.Dialogs(() => Priv.Call(f, "huidiao", done), DialogResult.Yes));
                 Assert.Equal("关闭", Priv.Get<Button>(f, "bt_remote_connect").Text);
             }
             finally { Form1.Msg = null; Close(f); }

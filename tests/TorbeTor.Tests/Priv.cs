@@ -1,10 +1,14 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
 
 namespace TorbeTor.Tests
 {
     /// <summary>
-    /// Reaches the private members that the forms' handlers are.
+    /// Reaches the private members that the forms' handlers are, and answers their dialogs.
     /// </summary>
     static class Priv
     {
@@ -30,6 +34,38 @@ namespace TorbeTor.Tests
             object o = target is Type ? null : target;
             FieldInfo f = t.GetField(name, All);
             if (f != null) f.SetValue(o, value); else t.GetProperty(name, All).SetValue(o, value);
+        }
+
+        /// <summary>Pumps the UI thread until ok holds or 5 s pass; returns ok.</summary>
+        public static bool Pump(Func<bool> ok)
+        {
+            DateTime end = DateTime.Now.AddSeconds(5);
+            while (!ok() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(20); }
+            return ok();
+        }
+
+        /// <summary>
+        /// Runs act on this thread, answering each modal dialog it shows: a message box (Mono's
+        /// MessageBoxForm) with answer, another dialog through its OK (accept) button, as closing
+        /// Mono's file dialog otherwise counts as Cancel. Returns the boxes' texts and the other
+        /// dialogs' titles.
+        /// </summary>
+        public static List<string> Dialogs(Action act, DialogResult answer = DialogResult.OK)
+        {
+            var seen = new List<string>();
+            var t = new System.Windows.Forms.Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form d in Application.OpenForms.Cast<Form>().Where(d => d.Modal && !d.InvokeRequired && d.DialogResult == DialogResult.None).ToList())
+                {
+                    bool box = d.GetType().Name == "MessageBoxForm";
+                    seen.Add(box ? Get<string>(d, "msgbox_text") : d.Text);
+                    if (!box && d.AcceptButton != null) d.AcceptButton.PerformClick(); else d.DialogResult = answer;
+                }
+            };
+            t.Start();
+            try { act(); } finally { t.Dispose(); }
+            return seen;
         }
     }
 }

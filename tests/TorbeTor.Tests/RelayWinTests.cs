@@ -62,18 +62,11 @@ namespace TorbeTor.Tests
             {
                 using (Link l = new Link())
                 {
-                    Until(() => Priv.Get<int>(w, "heartcount") > 1);
+                    Assert.True(Priv.Pump(() => Priv.Get<int>(w, "heartcount") > 1));
                     body(w, l.Board);
                 }
             }
             finally { w.Close(); }
-        }
-
-        static void Until(Func<bool> ok)
-        {
-            DateTime end = DateTime.Now.AddSeconds(5);
-            while (!ok() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(20); }
-            Assert.True(ok());
         }
 
         static PictureBox Pic(relayWin w, string name) { return Priv.Get<PictureBox>(w, name); }
@@ -90,7 +83,7 @@ namespace TorbeTor.Tests
                 b.Maps[1][0] = 0x01;   // reach up5: key 1
                 b.Maps[1][10] = 0x40;  // reach down5: key 77
                 Click(w, "bt_height_Click", "bt_range");
-                Until(() => Pic(w, "pic_up_5_1").Image != null);
+                Assert.True(Priv.Pump(() => Pic(w, "pic_up_5_1").Image != null));
                 Assert.NotNull(Pic(w, "pic_down_5_7").Image);
                 Assert.Null(Pic(w, "pic_up_5_2").Image);
                 Assert.Equal("幅度外", Priv.Get<Label>(w, "la_heightname1").Text);
@@ -99,7 +92,7 @@ namespace TorbeTor.Tests
             {
                 b.Maps[3][11] = 0x02;  // button start: key 2
                 Click(w, "bt_height_Click", "bt_button");
-                Until(() => Pic(w, "pic_bt1_2").Image != null);
+                Assert.True(Priv.Pump(() => Pic(w, "pic_bt1_2").Image != null));
                 Assert.Null(Pic(w, "pic_bt1_1").Image);
                 Assert.Null(Pic(w, "pic_up_5_1").Image);
             });
@@ -142,12 +135,12 @@ namespace TorbeTor.Tests
             {
                 b.Relays = 1u << 29;
                 Priv.Call(w, "button1_Click", null, EventArgs.Empty);
-                Until(() => Pic(w, "pic_t30").Image != null);
+                Assert.True(Priv.Pump(() => Pic(w, "pic_t30").Image != null));
                 Assert.Equal(Color.FromArgb(0, 192, 0), Light(w, 30));
                 Assert.Equal(Color.FromArgb(224, 0, 0), Light(w, 1));
 
                 Click(w, "pic_t1_Click", "pic_t9");
-                Until(() => Light(w, 9).G == 192);
+                Assert.True(Priv.Pump(() => Light(w, 9).G == 192));
                 Assert.Equal((1u << 29) | (1u << 8), b.Relays);
                 Assert.Equal(Color.FromArgb(224, 0, 0), Light(w, 8));
             });
@@ -162,7 +155,7 @@ namespace TorbeTor.Tests
                 Priv.Get<ComboBox>(w, "com_heightfx").Text = "下降";
                 Priv.Get<CheckBox>(w, "check_bell").Checked = true;
                 Click(w, "bt_control_Click", "bt_control");
-                Until(() => Priv.Get<Label>(w, "la_hGear").Text == "高度挡位：3 档");
+                Assert.True(Priv.Pump(() => Priv.Get<Label>(w, "la_hGear").Text == "高度挡位：3 档"));
                 Assert.Equal("方向：下降", Priv.Get<Label>(w, "la_c_hdirect").Text);
                 Assert.Equal(Color.Lime, Priv.Get<Label>(w, "la_bell").ForeColor);
                 Assert.Equal(Color.Red, Priv.Get<Label>(w, "la_start").ForeColor);
@@ -171,9 +164,9 @@ namespace TorbeTor.Tests
                 Priv.Get<CheckBox>(w, "check_controlrepeart").Checked = true;
                 Priv.Get<ComboBox>(w, "com_rorationfx").Text = "向左";
                 Priv.Get<ComboBox>(w, "com_rogear").Text = "2";
-                Until(() => Priv.Get<Label>(w, "la_RoGear").Text == "回转挡位：2 档");
+                Assert.True(Priv.Pump(() => Priv.Get<Label>(w, "la_RoGear").Text == "回转挡位：2 档"));
                 Assert.Equal("方向：向左", Priv.Get<Label>(w, "la_c_rodirect").Text);
-                Until(() => Priv.Get<int>(w, "currentsendcount") > 2);
+                Assert.True(Priv.Pump(() => Priv.Get<int>(w, "currentsendcount") > 2));
             });
         }
 

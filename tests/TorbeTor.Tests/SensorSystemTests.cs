@@ -15,31 +15,6 @@ namespace TorbeTor.Tests
     [Collection("serial")]
     public class SensorSystemTests
     {
-        static bool Pump(Func<bool> ok)
-        {
-            DateTime end = DateTime.Now.AddSeconds(5);
-            while (!ok() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(20); }
-            return ok();
-        }
-
-        /// <summary>Runs act, answering each message box it shows with answer; returns their texts (Mono's MessageBoxForm).</summary>
-        static List<string> Boxes(Action act, DialogResult answer)
-        {
-            var seen = new List<string>();
-            var t = new System.Windows.Forms.Timer { Interval = 50 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form b in Application.OpenForms.Cast<Form>().Where(b => b.GetType().Name == "MessageBoxForm" && b.DialogResult == DialogResult.None).ToList())
-                {
-                    seen.Add(Priv.Get<string>(b, "msgbox_text"));
-                    b.DialogResult = answer;
-                }
-            };
-            t.Start();
-            try { act(); } finally { t.Dispose(); }
-            return seen;
-        }
-
         static T C<T>(SensorSystem f, string name) => Priv.Get<T>(f, name);
 
         /// <summary>A window showing the stand-in's starting block (angle mode, rate 2, region 1 with three points).</summary>
@@ -98,7 +73,7 @@ namespace TorbeTor.Tests
             Priv.Call(f, "bt_cparamconnect_Click", null, EventArgs.Empty);
             Assert.Equal("关闭", C<Button>(f, "bt_cparamconnect").Text);
             Priv.Call(f, "timer1_Tick", null, EventArgs.Empty);
-            Assert.True(Pump(() => C<TextBox>(f, "txt_maxweight2").Text != ""));
+            Assert.True(Priv.Pump(() => C<TextBox>(f, "txt_maxweight2").Text != ""));
             return f;
         }
 
@@ -108,13 +83,13 @@ namespace TorbeTor.Tests
         {
             SensorSystem f = new SensorSystem();
             C<TextBox>(f, "txt_uprangeip").Text = "192.168.";
-            Assert.Equal(new[] { "主机IP地址不合法！" }, Boxes(() => Priv.Call(f, "bt_cparamconnect_Click", null, EventArgs.Empty), DialogResult.OK));
+            Assert.Equal(new[] { "主机IP地址不合法！" }, Priv.Dialogs(() => Priv.Call(f, "bt_cparamconnect_Click", null, EventArgs.Empty), DialogResult.OK));
             f.Dispose();
 
             f = Polled();
             C<TextBox>(f, "txt_maxweight2").Text = "15";
             Priv.Call(f, "bt_rate2_Click", C<Button>(f, "bt_rate4"), EventArgs.Empty);
-            Assert.Equal(new[] { "您确定要继续吗？", "提交成功！参数获取已断开！" }, Boxes(() => Priv.Call(f, "button10_Click", null, EventArgs.Empty), DialogResult.Yes));
+            Assert.Equal(new[] { "您确定要继续吗？", "提交成功！参数获取已断开！" }, Priv.Dialogs(() => Priv.Call(f, "button10_Click", null, EventArgs.Empty), DialogResult.Yes));
             Assert.False(f.Visible);
             f.Dispose();
 
