@@ -25,9 +25,7 @@ namespace TorbeTor.Tests
         /// <summary>A board's reply: the request's header and sn with its own payload.</summary>
         static byte[] Reply(byte cmd, byte device, params byte[] payload)
         {
-            byte[] body = new[] { device }.Concat(CommonTool.BytesToHexString(Sn)).Concat(payload).ToArray();
-            return new byte[] { 0xEA, 0xEB, 0x03, cmd, 0, (byte)body.Length }.Concat(body)
-                .Concat(new[] { CommonTool.CheckSum(body, 0, body.Length), (byte)0xEC, (byte)0xED }).ToArray();
+            return new Devices.Board { Type = device, Sn = CommonTool.BytesToHexString(Sn) }.Frame(cmd, payload);
         }
 
         [Fact]

@@ -19,12 +19,6 @@ namespace TorbeTor.Tests
     {
         const string Sn = "0800000000000001";
 
-        static bool WaitFor(Func<bool> cond)
-        {
-            for (int i = 0; i < 150 && !cond(); i++) Thread.Sleep(20);
-            return cond();
-        }
-
         static byte[] Read(NetworkStream s, int n)
         {
             byte[] b = new byte[n];
@@ -102,7 +96,7 @@ namespace TorbeTor.Tests
                     s.ReadTimeout = 3000;
                     byte[] f = new HandleBoard { Sn = CommonTool.BytesToHexString(Sn) }.Frame(0x02, new byte[] { 1, 2, 3 });
                     s.Write(f, 0, f.Length);
-                    Assert.True(WaitFor(() => got != null));
+                    Assert.True(Priv.Pump(() => got != null));
                     Assert.Equal(f, got);
                     Assert.Equal(1, status);
 
@@ -165,7 +159,7 @@ namespace TorbeTor.Tests
                 {
                     Priv.Call(w, "button1_Click", w, EventArgs.Empty);
                     // the gear labels are written after the sn, the slewing one last
-                    Assert.True(WaitFor(() => C<Label>(w, "la_RoGear").Text.EndsWith(" 档")));
+                    Assert.True(Priv.Pump(() => C<Label>(w, "la_RoGear").Text.EndsWith(" 档")));
                     Assert.Equal(1, C<int>(w, "currentreccount"));
                     Assert.Equal("实时数据请求：1 次", C<Label>(w, "la_currentSendcount").Text);
                     Assert.Equal(0x01, link.Got[0][3]);
@@ -187,7 +181,7 @@ namespace TorbeTor.Tests
                 {
                     CheckBox box = C<CheckBox>(w, "checkBox1");
                     box.Checked = true;
-                    Assert.True(WaitFor(() => C<int>(w, "currentreccount") >= 3));
+                    Assert.True(Priv.Pump(() => C<int>(w, "currentreccount") >= 3));
                     box.Checked = false;
                     Thread.Sleep(300);
                     int sent = C<int>(w, "currentsendcount");
@@ -232,7 +226,7 @@ namespace TorbeTor.Tests
                     link.Board.Cal[1][0] = 4;
                     link.Board.Cal[2][3] = 1111;
                     Priv.Call(w, "button2_Click", w, EventArgs.Empty);
-                    Assert.True(WaitFor(() => C<TextBox>(w, "txt_rorationleftAd").Text == "1111"));
+                    Assert.True(Priv.Pump(() => C<TextBox>(w, "txt_rorationleftAd").Text == "1111"));
                     Assert.Equal("标定数据请求：1 次", C<Label>(w, "la_CaliSendCount").Text);
                     Assert.Equal("4", C<TextBox>(w, "txt_rangeoutgear").Text);
                 }
@@ -281,7 +275,7 @@ namespace TorbeTor.Tests
                     foreach (string k in new[] { "清除", "1", "2", "9", "退格", "3", "4", "确定" })
                         Priv.Call(Key(k), "OnClick", EventArgs.Empty);
                     Assert.Equal(DialogResult.OK, kb.DialogResult);
-                    Assert.True(WaitFor(() => C<int>(w, "CalReccount") == 1));
+                    Assert.True(Priv.Pump(() => C<int>(w, "CalReccount") == 1));
                     Assert.Equal(1234, link.Board.Cal[2][3]);
                     Assert.Equal("1234", C<TextBox>(w, "txt_rorationleftAd").Text);
                     byte[] write = link.Got[0];
@@ -313,7 +307,7 @@ namespace TorbeTor.Tests
                 using (BoardLink link = new BoardLink())
                 {
                     Priv.Call(w, "la_h8_Click", C<Label>(w, "la_Ro8"), EventArgs.Empty);
-                    Assert.True(WaitFor(() => link.Got.Count == 1));
+                    Assert.True(Priv.Pump(() => link.Got.Count == 1));
                     byte[] f = link.Got[0];
                     Assert.Equal(new byte[] { 0x07, 0x08, 2, 2, 0, 0 }, new[] { f[3], f[6], f[15], f[16], f[17], f[18] });
                     Assert.NotEqual(0, link.Board.Cal[2][4]);

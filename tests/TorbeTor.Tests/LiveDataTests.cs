@@ -10,9 +10,7 @@ namespace TorbeTor.Tests
         /// <summary>EA EB 03 02 LEN TYPE SN PAYLOAD CS EC ED, as a board sends it.</summary>
         static byte[] Frame(byte type, params byte[] payload)
         {
-            byte[] body = new[] { type }.Concat(Sn).Concat(payload).ToArray();
-            return new byte[] { 0xEA, 0xEB, 0x03, 0x02, 0, (byte)body.Length }.Concat(body)
-                .Concat(new[] { CommonTool.CheckSum(body, 0, body.Length), (byte)0xEC, (byte)0xED }).ToArray();
+            return new Devices.Board { Type = type, Sn = Sn }.Frame(0x02, payload);
         }
 
         [Fact]
