@@ -52,9 +52,9 @@ namespace TorbeTor {
                         if (bt[11] == 0x04) com_mainP.Text = "720P"; else if (bt[11] == 0x05) com_mainP.Text = "960P";
                         else if (bt[11] == 0x06) com_mainP.Text = "1080P"; else if (bt[11] == 0x07) com_mainP.Text = "3M";
                         else if (bt[11] == 0x09) com_mainP.Text = "5M";
-                        if (bt[13] == 0x04) com_SubP.Text = "CIF"; else if (bt[13] == 0x05) com_SubP.Text = "568*320";
-                        else if (bt[13] == 0x06) com_SubP.Text = "640*360"; else if (bt[13] == 0x07) com_SubP.Text = "VGA";
-                        else if (bt[13] == 0x09) com_SubP.Text = "D1";
+                        if (bt[13] == 0x04) com_SubP.Text = "CIF"; else if (bt[13] == 0x05) com_SubP.Text = "560*320";
+                        else if (bt[13] == 0x06) com_SubP.Text = "640*340"; else if (bt[13] == 0x07) com_SubP.Text = "VGA";
+                        else if (bt[13] == 0x08) com_SubP.Text = "D1";
                         txt_malv.Text = Convert.ToString(bt[15], 10) + "00";
                     }
                 }

@@ -112,12 +112,10 @@ namespace TorbeTor
             byteList.Add(Convert.ToByte(gate[3]));
 
             var dns = txt_harddnsvalue.Text.Split('.');
-            // The DNS field is always sent as 114.114.114.114. The split text from the DNS box is
-            // not used.
-            byteList.Add(Convert.ToByte(114));
-            byteList.Add(Convert.ToByte(114));
-            byteList.Add(Convert.ToByte(114));
-            byteList.Add(Convert.ToByte(114));
+            byteList.Add(Convert.ToByte(dns[0]));
+            byteList.Add(Convert.ToByte(dns[1]));
+            byteList.Add(Convert.ToByte(dns[2]));
+            byteList.Add(Convert.ToByte(dns[3]));
             // This line runs even when the port-check block above skipped an empty box, so an
             // empty or non-numeric hardware port throws here, outside any try block, and the click
             // handler fails unhandled.

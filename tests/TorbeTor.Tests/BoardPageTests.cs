@@ -92,9 +92,9 @@ namespace TorbeTor.Tests
                     Priv.Call(f, "dataGrid_CellClick", null, new DataGridViewCellEventArgs(0, Row(f, "1122334455667788").Index));
                     Assert.Equal(new[] { "网络继电器", "1122334455667788", "127.0.0.2", "17492", "17492", "6816" },
                         new[] { "txt_e_typevalue", "txt_sn_value", "txt_hardipvalue", "txt_hardportvalue", "la_Senserport", "txt_upportvalue" }.Select(n => Priv.Get<Control>(f, n).Text));
-                    Set(f, "txt_hardipvalue", "127.0.0.9"); Set(f, "txt_upportvalue", "6818"); Set(f, "txt_hardportvalue", "7022");
+                    Set(f, "txt_hardipvalue", "127.0.0.9"); Set(f, "txt_upportvalue", "6818"); Set(f, "txt_hardportvalue", "7022"); Set(f, "txt_harddnsvalue", "8.8.4.4");
                     Assert.Equal(new[] { "提交成功!" }, Priv.Dialogs(() => Priv.Call(f, "button3_Click", null, EventArgs.Empty)));
-                    Assert.Equal("EAEB0204002109" + "1122334455667788" + "7F000009FFFFFF007F00000172727272" + "1B6E" + "7F000001" + "1AA2" + "FFECED",
+                    Assert.Equal("EAEB0204002109" + "1122334455667788" + "7F000009FFFFFF007F00000108080404" + "1B6E" + "7F000001" + "1AA2" + "4FECED",
                         ConvertData.ToHexString(board.Receive(ref from), 0, 42));
 
                     Priv.Call(f, "dataGrid_CellClick", null, new DataGridViewCellEventArgs(1, Row(f, "0000000000000A00").Index));

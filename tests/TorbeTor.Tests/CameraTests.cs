@@ -106,6 +106,7 @@ namespace TorbeTor.Tests
                     SetText(f, "liangdu", "200");
                     SetText(f, "txt_string", "GATE-7");
                     SetText(f, "txt_malv", "3000");
+                    SetText(f, "com_SubP", "640*340");
                     Priv.Get<CheckBox>(f, "check_recoder").Checked = true;
                     Click(f, "bt_ok_Click");
                     Assert.StartsWith("摄像头网络设置成功！", Log(f)[0]);
@@ -115,7 +116,14 @@ namespace TorbeTor.Tests
                     SetText(f, "txt_string", "");
                     SetText(f, "txt_malv", "");
                     Click(f, "bt_getparam_Click");
-                    Assert.Equal(new[] { "200", "GATE-7", "3000" }, new[] { Text(f, "liangdu"), Text(f, "txt_string").TrimEnd('\0'), Text(f, "txt_malv") });
+                    Assert.Equal(new[] { "200", "GATE-7", "3000", "640*340" }, new[] { Text(f, "liangdu"), Text(f, "txt_string").TrimEnd('\0'), Text(f, "txt_malv"), Text(f, "com_SubP") });
+
+                    // a write after a read sends back the sub-resolution that was read
+                    SetText(f, "liangdu", "90");
+                    Click(f, "bt_ok_Click");
+                    SetText(f, "com_SubP", "");
+                    Click(f, "bt_getparam_Click");
+                    Assert.Equal(new[] { "90", "640*340" }, new[] { Text(f, "liangdu"), Text(f, "com_SubP") });
                 }
                 finally { Close(f); }
             });
