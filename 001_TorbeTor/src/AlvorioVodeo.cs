@@ -70,8 +70,11 @@ namespace TorbeTor
             catch (System.Exception) { }
             finally
             {
-                this.Invoke(new MethodInvoker(() =>
+                // A closed window has stopped the stream and is gone. The field is cleared, so the
+                // next click starts again, also when the stream ended by itself.
+                if (!IsDisposed) this.Invoke(new MethodInvoker(() =>
                 {
+                    thPlayer = null;
                     btnStart.Text = "开始播放";
                     btnStart.Enabled = true;
                 }));
@@ -89,6 +92,8 @@ namespace TorbeTor
             if (result == DialogResult.Yes)
             {
                 e.Cancel = false;
+                // a stream still playing ends with the window
+                rtmp.Stop();
             }
             else
             {

@@ -88,6 +88,7 @@ namespace TorbeTor
             {
                 return false;
             }
+            finally { pingSender.Dispose(); }
         }
 
         /// <summary>
@@ -335,9 +336,9 @@ namespace TorbeTor
                         {
                             var key = data[0].Trim();
                             var value = data[1].Trim();
-                            // A repeated key throws from Add, and the catch then returns the
-                            // entries read before it. A missing file gives an empty dictionary.
-                            d.Add(data[0].Trim(), data[1].Trim());
+                            // A repeated key keeps its first value. A missing file gives an
+                            // empty dictionary.
+                            if (!d.ContainsKey(key)) d.Add(key, value);
                         }
                     }
                 }
@@ -1157,7 +1158,7 @@ namespace TorbeTor
             {
                 FileStream fs1 = new FileStream("C:\\TcpBreak.txt", FileMode.Create);
                 StreamWriter sw = new StreamWriter(fs1);
-                sw.Write(str);//开始写入值
+                sw.WriteLine(str);//开始写入值
                 sw.Flush();
                 sw.Close();
                 fs1.Close();

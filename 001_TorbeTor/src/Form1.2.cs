@@ -107,7 +107,8 @@ namespace TorbeTor {
                 byte[] bWork;
                 try {
                     int cLiang = int.Parse(txt_malv.Text) / 100;
-                    if (cLiang <= 0) {
+                    // one byte carries the rate in hundreds
+                    if (cLiang <= 0 || cLiang > 255) {
                         MessageBox.Show("码率数据格式输入错误！");
                         return;
                     }
@@ -142,20 +143,29 @@ namespace TorbeTor {
                     MessageBox.Show("亮度、对比度、饱和度、锐利度、曝光补偿的值只能填写1-255之间数字！");
                     return;
                 }
+                if (!CommonTool.MatchIP(txt_eIp.Text) || !CommonTool.MatchIP(txt_SubnetMask.Text) || !CommonTool.MatchIP(txt_gateway.Text)) {
+                    MessageBox.Show("摄像头IP、子网掩码或网关不合法");
+                    return;
+                }
                 bOsd = CollectSystemByte((short)1);
                 bWork = tcp.TCPControl(bOsd, msg, 0);
+                if (bWork.Length == 1 && bWork[0] > 0) { list_woeranmsg.Items.Insert(0, TcpMsg(bWork[0]) + DateTime.Now.ToString("HH:mm:ss")); return; }
                 list_woeranmsg.Items.Insert(0, "OSD模式设置成功！" + DateTime.Now.ToString("HH:mm:ss"));
                 bOsd = CollectSystemByte((short)2);
                 bWork = tcp.TCPControl(bOsd, msg, 0);
+                if (bWork.Length == 1 && bWork[0] > 0) { list_woeranmsg.Items.Insert(0, TcpMsg(bWork[0]) + DateTime.Now.ToString("HH:mm:ss")); return; }
                 list_woeranmsg.Items.Insert(0, "编码模式设置成功！" + DateTime.Now.ToString("HH:mm:ss"));
                 bOsd = CollectSystemByte((short)3);
                 bWork = tcp.TCPControl(bOsd, msg, 0);
+                if (bWork.Length == 1 && bWork[0] > 0) { list_woeranmsg.Items.Insert(0, TcpMsg(bWork[0]) + DateTime.Now.ToString("HH:mm:ss")); return; }
                 list_woeranmsg.Items.Insert(0, "编码模式设置成功！" + DateTime.Now.ToString("HH:mm:ss"));
                 bOsd = CollectSystemByte((short)4);
                 bWork = tcp.TCPControl(bOsd, msg, 0);
+                if (bWork.Length == 1 && bWork[0] > 0) { list_woeranmsg.Items.Insert(0, TcpMsg(bWork[0]) + DateTime.Now.ToString("HH:mm:ss")); return; }
                 list_woeranmsg.Items.Insert(0, "摄像头图像设置成功！" + DateTime.Now.ToString("HH:mm:ss"));
                 bOsd = CollectSystemByte((short)0);
                 bWork = tcp.TCPControl(bOsd, msg, 1);
+                if (bWork.Length == 1 && bWork[0] > 0) { list_woeranmsg.Items.Insert(0, TcpMsg(bWork[0]) + DateTime.Now.ToString("HH:mm:ss")); return; }
                 list_woeranmsg.Items.Insert(0, "摄像头网络设置成功！" + DateTime.Now.ToString("HH:mm:ss"));
                 RecoderSystemInfo();
                 if (!txt_eIp.Text.Equals(txt_crameinputIp.Text)) {
@@ -179,12 +189,21 @@ namespace TorbeTor {
                     cp.str1 = txt_string.Text; if (check_string.Checked) cp.str1Enable = 1; else cp.str1Enable = 0;
                     if (rad_string1.Checked) cp.str1Location = 0X0B; else if (rad_string2.Checked) cp.str1Location = 0X0C;
                     else if (rad_string3.Checked) cp.str1Location = 0X0D; else if (rad_string4.Checked) cp.str1Location = 0X0E;
-                    else if (rad_string5.Checked) cp.str1Location = 0X0A; cp.oldpwd = txt_oldpwd.Text; cp.newpwd = txt_newpwd.Text; 
+                    else if (rad_string5.Checked) cp.str1Location = 0X0A; cp.oldpwd = Protect(txt_oldpwd.Text); cp.newpwd = Protect(txt_newpwd.Text); 
                     cp.mainP = com_mainP.Text; cp.SubP = com_SubP.Text; cp.ml = txt_malv.Text; cp.day = com_day.Text; string test = Newtonsoft.Json.JsonConvert.SerializeObject(cp);
                     SToolAPI.INIOperate.IniWriteValue("yd", "Configure", test, Application.StartupPath + "\\config.ini");
                 }
             }
             catch { }
+        }
+        /// <summary>a password as config.ini keeps it: encrypted for this Windows user (DPAPI), in Base64</summary>
+        private static string Protect(string pwd) {
+            return Convert.ToBase64String(System.Security.Cryptography.ProtectedData.Protect(Encoding.UTF8.GetBytes(pwd), null, System.Security.Cryptography.DataProtectionScope.CurrentUser));
+        }
+        /// <summary>the password that Protect kept; a value that is not one (a record written before) is read as it stands</summary>
+        private static string Unprotect(string kept) {
+            try { return Encoding.UTF8.GetString(System.Security.Cryptography.ProtectedData.Unprotect(Convert.FromBase64String(kept), null, System.Security.Cryptography.DataProtectionScope.CurrentUser)); }
+            catch { return kept; }
         }
         private void bt_lastParam_Click(object sender, EventArgs e) {
             string test= INIOperate.IniReadValue("yd", "Configure");
@@ -205,8 +224,8 @@ namespace TorbeTor {
                 else if (cp.CDateTimeLoaction == 0X0E) rad_time4.Checked = true;
                 if (cp.str1Location == 0X0A) rad_string5.Checked = true; else if (cp.str1Location == 0X0B) rad_string1.Checked = true;
                 else if (cp.str1Location == 0X0C) rad_string2.Checked = true; else if (cp.str1Location == 0X0D) rad_string3.Checked = true;
-                else if (cp.str1Location == 0X0E) rad_string4.Checked = true; txt_oldpwd.Text = cp.oldpwd;
-                txt_newpwd.Text = cp.newpwd; txt_string.Text = cp.str1; if (cp.str1Enable <= 0) check_string.Checked = false; else check_string.Checked = true;
+                else if (cp.str1Location == 0X0E) rad_string4.Checked = true; txt_oldpwd.Text = Unprotect(cp.oldpwd);
+                txt_newpwd.Text = Unprotect(cp.newpwd); txt_string.Text = cp.str1; if (cp.str1Enable <= 0) check_string.Checked = false; else check_string.Checked = true;
                 com_mainP.Text = cp.mainP; com_SubP.Text = cp.SubP; com_day.Text = cp.day; txt_malv.Text = cp.ml;
             }
         }
@@ -355,7 +374,8 @@ namespace TorbeTor {
                                 + "." + Convert.ToString(tem[36 + temi], 10);
                                 uvalue.bValue1 = tem[38 + temi]; uvalue.bValue2 = tem[37 + temi]; car.eUpToPort = (short)((uvalue.bValue2 << 8) + uvalue.bValue1);
                                 car.eTime = DateTime.Now.ToString("HH:mm:ss");
-                                if (!dic.ContainsKey(car.esn)) dic.Add(car.esn, car); else
+                                // the grid's handlers read dic on the UI thread
+                                lock (dic) if (!dic.ContainsKey(car.esn)) dic.Add(car.esn, car); else
                                     dic[car.esn] = car;
                                 BindDataGrid();
                             }
@@ -371,7 +391,7 @@ namespace TorbeTor {
                 DataTable Gridt = new DataTable(); Gridt.Columns.Add("c_type"); Gridt.Columns.Add("c_sn"); Gridt.Columns.Add("c_hardIp");
                 Gridt.Columns.Add("c_hardmask"); Gridt.Columns.Add("c_hardgate"); Gridt.Columns.Add("c_harddns"); Gridt.Columns.Add("c_hardport");
                 Gridt.Columns.Add("c_upIp"); Gridt.Columns.Add("c_upport"); Gridt.Columns.Add("c_time");
-                foreach (KeyValuePair<string, CarClass> item in dic)
+                lock (dic) foreach (KeyValuePair<string, CarClass> item in dic)
                     Gridt.Rows.Add(item.Value.stype, item.Value.esn, item.Value.HardTcpIp, item.Value.emask, item.Value.egateway,
                      item.Value.eDns, item.Value.Hardport, item.Value.eUpToIp, item.Value.eUpToPort, item.Value.eTime);
                 if (Gridt.Rows.Count > 0)
@@ -381,7 +401,7 @@ namespace TorbeTor {
         }
         private void button2_Click(object sender, EventArgs e)
         {
-            dic.Clear(); DataTable dt = new DataTable(); dt.Columns.Add("c_type"); dt.Columns.Add("c_sn"); dt.Columns.Add("c_hardIp");
+            lock (dic) dic.Clear(); DataTable dt = new DataTable(); dt.Columns.Add("c_type"); dt.Columns.Add("c_sn"); dt.Columns.Add("c_hardIp");
             dt.Columns.Add("c_hardmask"); dt.Columns.Add("c_hardgate"); dt.Columns.Add("c_harddns"); dt.Columns.Add("c_hardport");
             dt.Columns.Add("c_upIp"); dt.Columns.Add("c_upport"); dt.Columns.Add("c_time"); dataGrid.DataSource = dt;
         }
@@ -389,7 +409,7 @@ namespace TorbeTor {
         {
             if (e.RowIndex < 0 || dataGrid.Rows[e.RowIndex].Cells["c_sn"].Value == null) return;
             string temp = dataGrid.Rows[e.RowIndex].Cells["c_sn"].Value.ToString();
-            foreach (KeyValuePair<string, CarClass> item in dic)
+            lock (dic) foreach (KeyValuePair<string, CarClass> item in dic)
             {
                 if (item.Key.Equals(temp))
                 {

@@ -35,14 +35,17 @@ namespace TorbeTor
                 if(!string.IsNullOrEmpty(txt_upportvalue.Text))
                 {
                     int port = int.Parse(txt_upportvalue.Text);
-                    // The only range check is an upper limit of 1000000. Parsing failures are
-                    // caught below, but any value the check lets through is still encoded later as
-                    // two bytes.
-                    if (port > 1000000)
+                    // Parsing failures are caught below. The port is encoded later as two bytes.
+                    if (port > 65535)
                     {
                         MessageBox.Show("上位机端口错误!!");
                         return;
                     }
+                }
+                else
+                {
+                    MessageBox.Show("上位机端口错误!!");
+                    return;
                 }
             }
             catch
@@ -55,16 +58,26 @@ namespace TorbeTor
                 if (!string.IsNullOrEmpty(txt_hardportvalue.Text))
                 {
                     int port = int.Parse(txt_hardportvalue.Text);
-                    if (port > 1000000)
+                    if (port > 65535)
                     {
                         MessageBox.Show("单片机端口错误!!");
                         return;
                     }
                 }
+                else
+                {
+                    MessageBox.Show("单片机端口错误!!");
+                    return;
+                }
             }
             catch
             {
                 MessageBox.Show("单片机端口错误!!");
+                return;
+            }
+            if (!CommonTool.JudgeIPFormat(txt_hardmaskvalue.Text) || !CommonTool.JudgeIPFormat(txt_hardgateayvalue.Text) || !CommonTool.JudgeIPFormat(txt_harddnsvalue.Text))
+            {
+                MessageBox.Show("单片机子网掩码、网关或DNS不合法!!");
                 return;
             }
             var type = CommonTool.GetTypeByte(txt_e_typevalue.Text);
@@ -91,9 +104,8 @@ namespace TorbeTor
                 byteList.Add(l);
             }
             var ip = txt_hardipvalue.Text.Split('.');
-            // Convert.ToByte throws on an octet that is not a number from 0 to 255. The IP
-            // addresses passed JudgeIPFormat, but the mask and gateway boxes are not validated
-            // first.
+            // Convert.ToByte throws on an octet that is not a number from 0 to 255. Every
+            // address box passed JudgeIPFormat above.
             byteList.Add(Convert.ToByte(ip[0]));
             byteList.Add(Convert.ToByte(ip[1]));
             byteList.Add(Convert.ToByte(ip[2]));
@@ -116,9 +128,7 @@ namespace TorbeTor
             byteList.Add(Convert.ToByte(dns[1]));
             byteList.Add(Convert.ToByte(dns[2]));
             byteList.Add(Convert.ToByte(dns[3]));
-            // This line runs even when the port-check block above skipped an empty box, so an
-            // empty or non-numeric hardware port throws here, outside any try block, and the click
-            // handler fails unhandled.
+            // Both port boxes passed the checks above, so they hold numbers up to 65535.
             var lclport = CommonTool.ConvertHex(int.Parse(txt_hardportvalue.Text.ToString()));
             // Index 1 is written before index 0 so the port goes out high byte first. The
             // upper-host port below and the time and length fields use the same order.
@@ -823,8 +833,8 @@ namespace TorbeTor
                     txt_autocram.Text = Dls.ac.ToString();
                     txt_handcram.Text = Dls.hc.ToString();
                     var modals = Dls.List;
-                    if (modals == null)
-                        return;
+                    // A reply with no list still fills the fields below.
+                    if (modals != null)
                     foreach (var item in modals)
                     {
                         int idx = list_result.Items.Add(item.BAD.ToString() + ";" + item.EAD.ToString() + ";" + item.Height.ToString() + ";" + item.sysHeight);
@@ -835,9 +845,8 @@ namespace TorbeTor
                         hdl.EAD = item.EAD;
                         hdl.Height = item.Height;
                         hdl.sysHeight = item.sysHeight;
-                        // Dictionary.Add throws on a duplicate BAD key. The outer catch then drops
-                        // the rest of the list and the remaining field bindings.
-                        handDic.Add(hdl.BAD, hdl);
+                        // A repeated BAD key keeps the later entry.
+                        handDic[hdl.BAD] = hdl;
                         // lastHeightAD becomes the largest end AD loaded, and the next manual
                         // segment starts from there.
                         if (hdl.EAD > lastHeightAD)
@@ -1017,11 +1026,11 @@ namespace TorbeTor
                 {
                     string obj = list_result.SelectedItem.ToString();
                     string[] str = obj.Split(';');
-                    // The key is the first ';' field of the list text, the start AD. lastHeightAD
-                    // is not rolled back, so the next segment still starts from the removed row's
-                    // end AD.
+                    // The key is the first ';' field of the list text, the start AD. The next
+                    // segment starts where the removed row started (iAd for the first row).
                     handDic.Remove(int.Parse(str[0]));
                     list_result.Items.RemoveAt(list_result.SelectedIndex);
+                    lastHeightAD = int.Parse(str[0]);
                 }
             }
             catch

@@ -616,6 +616,8 @@ namespace TorbeTor
         /// <param name="s"></param>
         private static void HttpGet(string s)
         {
+            // null until the server answers: huidiao then reports the check as failed
+            Msg = null;
             try
             {
                 // The query uses the key "vsersion" exactly as written. hardversion is always 1.
@@ -630,12 +632,8 @@ namespace TorbeTor
                 string retString = myStreamReader.ReadToEnd();
                 myStreamReader.Close();
                 myResponseStream.Close();
-                // Msg is set only for a non-empty body. A failed request is swallowed and leaves
-                // Msg as it was.
-                if (!string.IsNullOrEmpty(retString))
-                {
-                    Msg = retString;
-                }
+                // An empty body means no update.
+                Msg = retString;
             }
             catch (Exception)
             {
@@ -647,8 +645,15 @@ namespace TorbeTor
         /// <param name="result"></param>
         private void huidiao(IAsyncResult result)
         {
+            // The callback comes on a pool thread; the dialogs and the button belong to the UI thread.
+            if (InvokeRequired) { BeginInvoke(new AsyncCallback(huidiao), result); return; }
             if (result.IsCompleted)
             {
+                if (Msg == null)
+                {
+                    MessageBox.Show("查询升级失败，请检查网络！");
+                    return;
+                }
                 // A non-empty Msg is taken to mean that an update is available.
                 if (!string.IsNullOrEmpty(Msg))
                 {

@@ -74,10 +74,10 @@ namespace TorbeTor
                 // The work-record menu starts hidden and becomes visible only when the address
                 // below answers with a success status. 编号配置 is only ever shown here, never hidden.
                 工作记录ToolStripMenuItem.Visible = false;
-                // The path is relative to the working directory, not the executable folder. If the
-                // file is missing, the outer catch swallows the error and the availability request
-                // below is never sent.
-                UpdatepictureBox.Image = Image.FromFile("Image/stop.png");
+                // The image is looked up next to the executable, as config.ini is. If the file is
+                // missing, the outer catch swallows the error and the availability request below is
+                // never sent.
+                UpdatepictureBox.Image = Image.FromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Image/stop.png"));
                 // 替换成你的ip
                 string configFilePath = CommonTool.Setting("EwaUrl", "http://203.0.113.10:8080/AlvorioWebAssistant/EWA.txt");
                 // The client lives for this single request and is disposed when it completes.
@@ -115,7 +115,7 @@ namespace TorbeTor
             // startup continues. A version already read from config.ini stays in effect.
             try
             {
-                // config.ini is looked up next to the executable, unlike the image path above.
+                // config.ini is looked up next to the executable, as the image above is.
                 string configPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "config.ini");
                 if (File.Exists(configPath))
                 {

@@ -53,7 +53,8 @@ namespace TorbeTor
                 }
 
                 StreamReader sr = new StreamReader(webResponse.GetResponseStream(), System.Text.Encoding.GetEncoding(coding));
-                result = Regex.Unescape(sr.ReadToEnd());
+                // The JSON reply goes to the callers' parser with its escapes.
+                result = sr.ReadToEnd();
                 sr.Close();
                 webResponse.Close();
                 requestdtream.Close();

@@ -16,13 +16,15 @@ namespace TorbeTor
         {
             try
             {
-                // A failure here is swallowed, so the handler may stay null.
+                // A failure here, such as the port being held by another window, is shown, and the
+                // handler stays null.
                 L_GprsSpecialEquipment = new ProcessL(sub);
                 // Vehicle data from the handler reaches the host through MainDelegeReturnCar.
                 L_GprsSpecialEquipment.MainDeleteCar = MainDelegeReturnCar;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show("设备服务端口" + sub.Port + "打开失败：" + ex.Message);
             }
         }
         /// <summary>
@@ -57,8 +59,9 @@ namespace TorbeTor
         /// </summary>
         public void MainSendBuff(byte[] bt, short t)
         {
-            // Requires a prior successful App_OpenL; otherwise the handler is null.
-            L_GprsSpecialEquipment.MainSendBuffToHard(bt, t);
+            // Without a successful App_OpenL (its failure was shown) there is nothing to send through.
+            if (L_GprsSpecialEquipment != null)
+                L_GprsSpecialEquipment.MainSendBuffToHard(bt, t);
         }
 
        

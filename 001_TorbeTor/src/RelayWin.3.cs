@@ -550,9 +550,8 @@ namespace TorbeTor
             // IsBackground lets the process exit without stopping the thread.
             UpdateThread = new Thread(new ThreadStart(AutoSendTcp));
             UpdateThread.Priority = ThreadPriority.Highest;
-            // This flag turns off the cross-thread check for the whole form. It lets the
-            // background sender read the checkboxes and combos and update la_controlCount, and it
-            // lets the receive callback write labels directly.
+            // This flag turns off the cross-thread check for the whole process. The sender and the
+            // receive callback run their control work on the UI thread.
             CheckForIllegalCrossThreadCalls = false;
             UpdateThread.IsBackground = true;
             UpdateThread.Start();
@@ -588,8 +587,8 @@ namespace TorbeTor
                     // sleeping either way.
                     if (cReset > 0)
                     {
-
-                        ToNetRelayData();
+                        // it reads the checkboxes and combos and updates la_controlCount
+                        Invoke(new MethodInvoker(ToNetRelayData));
 
                     }
                 }
@@ -714,6 +713,8 @@ namespace TorbeTor
         /// </summary>
         public void ControlCenterByte(byte[] buff, short status)
         {
+            // Frames arrive on the server's thread; the labels belong to the UI thread.
+            if (InvokeRequired) { BeginInvoke(new delegateByteCar(ControlCenterByte), buff, status); return; }
             if (buff != null)
             {
                 // Frames are identified by the 0xEA 0xEB header and the type code in byte 3. Type

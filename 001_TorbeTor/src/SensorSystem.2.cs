@@ -1168,10 +1168,10 @@ namespace TorbeTor
                 {
                     continue;
                 }
-                // The check uses the invariant culture, whereas the packing code parses with the
-                // current culture. Text that passes here can therefore still be read differently
-                // later.
-                if (!double.TryParse(textBox.Text, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out temp))
+                // The check reads the text as the packing code does, in the current culture, but
+                // without group separators, so a decimal point that this culture reads as one
+                // fails here.
+                if (!double.TryParse(textBox.Text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.CurrentCulture, out temp))
                 {
                     // The loop keeps going after the first failure, but the result stays false.
                     result = false;

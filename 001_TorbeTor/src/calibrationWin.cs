@@ -136,10 +136,9 @@ namespace TorbeTor
             
             UpdateThread = new Thread(AutoSendTcp);
             UpdateThread.Priority = ThreadPriority.Highest;
-            // The polling thread writes la_currentSendcount directly, and this form makes no
-            // Invoke calls for any control update. This static setting turns off the process-wide
-            // check that would otherwise throw InvalidOperationException on such cross-thread
-            // writes.
+            // This static setting turns off the process-wide check on cross-thread control
+            // writes. The polling thread and the frame callback hand their control updates to the
+            // UI thread.
             Control.CheckForIllegalCrossThreadCalls = false;
             // Background, so this endless loop does not keep the process alive once foreground
             // threads end.
@@ -161,8 +160,12 @@ namespace TorbeTor
                         byte[] buff = CommonTool.CalibrationToHard(HSn, 1);
                         mc.MainSendBuff(buff, 0);
 
-                        currentsendcount++;
-                        la_currentSendcount.Text = "实时数据请求：" + currentsendcount.ToString() + " 次";
+                        // the tally is also counted by button1, on the UI thread
+                        BeginInvoke(new MethodInvoker(() =>
+                        {
+                            currentsendcount++;
+                            la_currentSendcount.Text = "实时数据请求：" + currentsendcount.ToString() + " 次";
+                        }));
                     }
                 }
                 catch
@@ -256,6 +259,7 @@ namespace TorbeTor
             //分割页面给值
             kb.CaliToWin = BindTextAndToHard;
             kb.ShowDialog();
+            kb.Dispose();
 
         }
 
@@ -377,6 +381,8 @@ namespace TorbeTor
 
         public void ControlCenterByte(byte[] buff, short status)
         {
+            // Frames arrive on the server's thread; the boxes belong to the UI thread.
+            if (InvokeRequired) { BeginInvoke(new delegateByteCar(ControlCenterByte), buff, status); return; }
             if (buff != null)
             {
                 // Bytes 0–1 must be 0xEA 0xEB and byte 3 picks the frame kind: 0x06 carries stored

@@ -34,7 +34,7 @@ namespace Devices
                 ["hours"] = 30 + i % 3 * 15,
                 ["userName"] = Names[i / 2 % 4],
                 ["time"] = day.ToString("yyyy-MM-dd HH:mm:ss"),
-                ["remarks"] = Names[i / 2 % 4] + "于" + day.ToString("MM月dd日") + "完成" + Types[i % 2],
+                ["remarks"] = Names[i / 2 % 4] + "于" + day.ToString("MM月dd日") + "完成\"" + Types[i % 2] + "\"",
             };
         }).ToList();
 

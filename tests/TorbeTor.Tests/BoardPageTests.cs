@@ -107,7 +107,7 @@ namespace TorbeTor.Tests
             finally { Close(f); }
         }
 
-        /// <summary>B5 checks: no board selected, bad board IP, bad upload IP, bad upload port — each stops before sending.</summary>
+        /// <summary>B5 checks: no board selected, bad board IP, bad upload IP, bad or empty ports, a bad mask — each stops before sending.</summary>
         [Fact]
         public void DownloadRefusesWhatItChecks()
         {
@@ -122,6 +122,15 @@ namespace TorbeTor.Tests
                 Assert.Equal("上位机IP地址不合法!!", click());
                 Set(f, "txt_upipvalue", "127.0.0.1"); Set(f, "txt_upportvalue", "68x6");
                 Assert.Equal("上位机端口错误!!", click());
+                // a port goes out in two bytes
+                Set(f, "txt_upportvalue", "70000");
+                Assert.Equal("上位机端口错误!!", click());
+                Set(f, "txt_upportvalue", "");
+                Assert.Equal("上位机端口错误!!", click());
+                Set(f, "txt_upportvalue", "6816");
+                Assert.Equal("单片机端口错误!!", click());
+                Set(f, "txt_hardportvalue", "7012"); Set(f, "txt_hardmaskvalue", "255.255.0"); Set(f, "txt_hardgateayvalue", "127.0.0.1"); Set(f, "txt_harddnsvalue", "127.0.0.1");
+                Assert.Equal("单片机子网掩码、网关或DNS不合法!!", click());
             }
             finally
             {

@@ -23,10 +23,7 @@ namespace TorbeTor.Tests
         /// <summary>a stand-in camera on a free port (other test runs may hold fixed ones)</summary>
         static int StartCamera()
         {
-            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
+            int port = Priv.FreePort();
             CameraStub.Start(port);
             return port;
         }
@@ -107,10 +104,12 @@ namespace TorbeTor.Tests
                     SetText(f, "txt_string", "GATE-7");
                     SetText(f, "txt_malv", "3000");
                     SetText(f, "com_SubP", "640*340");
+                    SetText(f, "txt_newpwd", "NEW-9");
                     Priv.Get<CheckBox>(f, "check_recoder").Checked = true;
                     Click(f, "bt_ok_Click");
                     Assert.StartsWith("摄像头网络设置成功！", Log(f)[0]);
                     Assert.Contains("\"str1\":\"GATE-7\"", File.ReadAllText(ini));
+                    Assert.DoesNotContain("NEW-9", File.ReadAllText(ini));
 
                     SetText(f, "liangdu", "1");
                     SetText(f, "txt_string", "");
@@ -124,6 +123,20 @@ namespace TorbeTor.Tests
                     SetText(f, "com_SubP", "");
                     Click(f, "bt_getparam_Click");
                     Assert.Equal(new[] { "90", "640*340" }, new[] { Text(f, "liangdu"), Text(f, "com_SubP") });
+
+                    // refused before anything is sent: a rate beyond its byte, a gateway that is no address
+                    int logged = Log(f).Length;
+                    SetText(f, "txt_malv", "30000");
+                    Assert.Equal(new[] { "码率数据格式输入错误！" }, Priv.Dialogs(() => Click(f, "bt_ok_Click")));
+                    SetText(f, "txt_malv", "3000");
+                    SetText(f, "txt_gateway", "127.0.1");
+                    Assert.Equal(new[] { "摄像头IP、子网掩码或网关不合法" }, Priv.Dialogs(() => Click(f, "bt_ok_Click")));
+                    Assert.Equal(logged, Log(f).Length);
+                    // with the link gone a write says so, not that it succeeded
+                    SetText(f, "txt_gateway", "127.0.0.1");
+                    Priv.Get<TCPService>(f, "tcp").ExitCrame();
+                    Click(f, "bt_ok_Click");
+                    Assert.StartsWith("请先链接摄像头!", Log(f)[0]);
                 }
                 finally { Close(f); }
             });
@@ -137,12 +150,14 @@ namespace TorbeTor.Tests
             {
                 try
                 {
-                    CParam cp = new CParam { eIp = "127.0.0.9", str1 = "DOCK", mainP = "5M", DHCP = 1, CDateTimeLoaction = 0x0B };
+                    // a password kept encrypted, and one from a record written before as plain text
+                    CParam cp = new CParam { eIp = "127.0.0.9", str1 = "DOCK", mainP = "5M", DHCP = 1, CDateTimeLoaction = 0x0B, newpwd = (string)Priv.Call(typeof(Form1), "Protect", "NEW-2"), oldpwd = "OLD-1" };
                     INIOperate.IniWriteValue("yd", "Configure", Newtonsoft.Json.JsonConvert.SerializeObject(cp), INIOperate.DefaultPath);
                     Click(f, "bt_lastParam_Click");
                     Assert.Equal(new[] { "127.0.0.9", "DOCK", "5M" }, new[] { Text(f, "txt_eIp"), Text(f, "txt_string"), Text(f, "com_mainP") });
                     Assert.True(Priv.Get<RadioButton>(f, "rad_DHCP_dongtai").Checked);
                     Assert.True(Priv.Get<RadioButton>(f, "rad_time1").Checked);
+                    Assert.Equal(new[] { "NEW-2", "OLD-1" }, new[] { Text(f, "txt_newpwd"), Text(f, "txt_oldpwd") });
                 }
                 finally { Close(f); }
             });
@@ -191,7 +206,22 @@ namespace TorbeTor.Tests
                 Click(f, "button1_Click");
                 AlvorioVodeo v = Application.OpenForms.OfType<AlvorioVodeo>().Single();
                 Assert.Equal("127.0.0.1", Priv.Get<string>(v, "ipaddress"));
+
+                // the stream (none here) ends by itself: the next click starts it again
+                Button start = Priv.Get<Button>(v, "btnStart");
+                Priv.Call(v, "btnStart_Click", start, EventArgs.Empty);
+                Assert.True(Priv.Pump(() => start.Text == "开始播放" && start.Enabled));
+                Priv.Call(v, "btnStart_Click", start, EventArgs.Empty);
+                Assert.Equal("停止播放", start.Text);
+                Assert.True(Priv.Pump(() => start.Text == "开始播放"));
                 v.Dispose();
+
+                // a stream that ends after the window is gone leaves the window be
+                Exception err = null;
+                Thread th = new Thread(() => { try { Priv.Call(v, "DeCoding"); } catch (Exception e) { err = e; } });
+                th.Start();
+                th.Join();
+                Assert.Null(err);
             }
             finally { Close(f); }
         }

@@ -16,6 +16,29 @@ namespace TorbeTor.Tests
     {
         static string GetAlarm(string code) { return (string)Priv.Call(typeof(Form1), "GetAlarm", code); }
 
+        /// <summary>工作记录 查询: the server's records for a name on a day, quotes in their text included.</summary>
+        [Fact]
+        public void WorkRecordQueryListsTheServersRecords()
+        {
+            int port = Priv.FreePort();
+            Devices.HttpStub.Start(port);
+            SToolAPI.INIOperate.IniWriteValue("setting", "WorkRecordUrl", "http://127.0.0.1:" + port + "/api/WorkUp/GetWorkRecordInfo", SToolAPI.INIOperate.DefaultPath);
+            using (Form1 f = new Form1())
+            {
+                Priv.Get<ComboBox>(f, "comboBoxName").Text = "员工甲";
+                Priv.Get<ComboBox>(f, "comboBoxtype").Text = "全部";
+                DateTimePicker day = Priv.Get<DateTimePicker>(f, "dateTimePicker1");
+                IntPtr h = day.Handle;   // Mono's picker gives its Text once it has a window
+                day.Value = DateTime.Today;
+                Priv.Call(f, "tab3query_Click", null, EventArgs.Empty);
+                var rows = (List<ralmetecWorkRecord>)Priv.Get<DataGridView>(f, "workdataGridView").DataSource;
+                Assert.Equal(new[] { "部件组装", "产品打包" }, rows.Select(r => r.typeName));
+                Assert.EndsWith("完成\"部件组装\"", rows[0].remarks);
+                Priv.Get<System.Net.Sockets.UdpClient>(f, "udpClient").Close();
+                Priv.Get<System.Net.Sockets.UdpClient>(f, "bcUdpClient").Close();
+            }
+        }
+
         [Fact]
         public void GetAlarmNamesEachSetFlagAndStopsAtANonDigit()
         {

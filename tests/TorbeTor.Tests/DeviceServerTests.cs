@@ -68,6 +68,7 @@ namespace TorbeTor.Tests
         static calibrationWin Open()
         {
             calibrationWin w = new calibrationWin(Sn);
+            IntPtr h = w.Handle;
             Priv.Call(w, "calibrationWin_Load", w, EventArgs.Empty);
             return w;
         }
@@ -170,7 +171,7 @@ namespace TorbeTor.Tests
             finally { Close(w); }
         }
 
-        /// <summary>C3: 循环请求 polls every 200 ms while ticked, and stops when unticked.</summary>
+        /// <summary>C3: 循环请求 polls every 200 ms while ticked, and stops when unticked; the window is updated on its own thread.</summary>
         [Fact]
         public void LoopRequestPollsWhileTicked()
         {
@@ -179,18 +180,40 @@ namespace TorbeTor.Tests
             {
                 using (BoardLink link = new BoardLink())
                 {
+                    int ui = Thread.CurrentThread.ManagedThreadId;
+                    bool elsewhere = false;
+                    foreach (string label in new[] { "la_currentSendcount", "la_hGear" })
+                        C<Label>(w, label).TextChanged += (s, e) => elsewhere |= Thread.CurrentThread.ManagedThreadId != ui;
                     CheckBox box = C<CheckBox>(w, "checkBox1");
                     box.Checked = true;
                     Assert.True(Priv.Pump(() => C<int>(w, "currentreccount") >= 3));
                     box.Checked = false;
                     Thread.Sleep(300);
+                    Application.DoEvents();   // the counts come through the UI thread
                     int sent = C<int>(w, "currentsendcount");
                     Thread.Sleep(500);
+                    Application.DoEvents();
                     Assert.Equal(sent, C<int>(w, "currentsendcount"));
                     Assert.Equal("实时数据请求：" + sent + " 次", C<Label>(w, "la_currentSendcount").Text);
+                    Assert.False(elsewhere);
                 }
             }
             finally { Close(w); }
+        }
+
+        /// <summary>C1: a second window while the first holds the port says so, and its buttons send nothing.</summary>
+        [Fact]
+        public void ASecondWindowSaysThePortIsHeld()
+        {
+            calibrationWin w = Open();
+            calibrationWin second = new calibrationWin(Sn);
+            try
+            {
+                List<string> seen = Priv.Dialogs(() => Priv.Call(second, "calibrationWin_Load", second, EventArgs.Empty));
+                Assert.StartsWith("设备服务端口6816打开失败：", Assert.Single(seen));
+                Priv.Call(second, "button1_Click", second, EventArgs.Empty);
+            }
+            finally { Close(second); Close(w); }
         }
 
         /// <summary>C4: a live frame sets the sn, gears, directions and the six lamps.</summary>

@@ -48,9 +48,10 @@ namespace TorbeTor.Tests
         /// Runs act on this thread, answering each modal dialog it shows: a message box (Mono's
         /// MessageBoxForm) with answer, another dialog through its OK (accept) button, as closing
         /// Mono's file dialog otherwise counts as Cancel. Returns the boxes' texts and the other
-        /// dialogs' titles.
+        /// dialogs' titles. With wait, it then pumps until that many have been answered (dialogs
+        /// that come later, from a callback).
         /// </summary>
-        public static List<string> Dialogs(Action act, DialogResult answer = DialogResult.OK)
+        public static List<string> Dialogs(Action act, DialogResult answer = DialogResult.OK, int wait = 0)
         {
             var seen = new List<string>();
             var t = new System.Windows.Forms.Timer { Interval = 50 };
@@ -64,8 +65,18 @@ namespace TorbeTor.Tests
                 }
             };
             t.Start();
-            try { act(); } finally { t.Dispose(); }
+            try { act(); Pump(() => seen.Count >= wait); } finally { t.Dispose(); }
             return seen;
+        }
+
+        /// <summary>a TCP port on 127.0.0.1 that nothing listens on now</summary>
+        public static int FreePort()
+        {
+            System.Net.Sockets.TcpListener l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((System.Net.IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
         }
     }
 }

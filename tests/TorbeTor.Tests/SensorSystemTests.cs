@@ -61,6 +61,20 @@ namespace TorbeTor.Tests
                 C<TextBox>(f, "txt_maxrange4").Text = "abc";
                 Assert.False((bool)Priv.Call(f, "ValidateParameters"));
             }
+
+            // where the decimal mark is a comma, 12.5 would be packed as 125
+            System.Globalization.CultureInfo was = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                using (SensorSystem f = Bound(out _))
+                {
+                    Assert.True((bool)Priv.Call(f, "ValidateParameters"));
+                    C<TextBox>(f, "txt_maxweight").Text = "12.5";
+                    Assert.False((bool)Priv.Call(f, "ValidateParameters"));
+                }
+            }
+            finally { Thread.CurrentThread.CurrentCulture = was; }
         }
 
         /// <summary>A window linked to the stand-in through 链接, after one poll (code 4) has filled it.</summary>

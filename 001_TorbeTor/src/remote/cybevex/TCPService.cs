@@ -37,6 +37,8 @@ namespace TorbeTor.remote.cybevex
         /// </summary>
         public bool StartTcp(string Ip)
         {
+            // A link still open, and its receive loop, end before the new one.
+            CloseTcp();
             clientSocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
             try
             {
@@ -49,7 +51,7 @@ namespace TorbeTor.remote.cybevex
                         if (!TcpStatus)
                             clientSocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                         // The port is always 5001. A bad address or a failed connect throws, and
-                        // the method then returns TcpStatus unchanged from before.
+                        // the method then returns false.
                         IPEndPoint clientep = new IPEndPoint(IPAddress.Parse(Ip), Convert.ToInt32("5001"));
                         clientSocket.Connect(clientep);
                         if (clientSocket.Connected)
@@ -68,7 +70,7 @@ namespace TorbeTor.remote.cybevex
             }
             catch
             {
-                
+                TcpStatus = false;
             }
 
             return TcpStatus;
@@ -196,7 +198,7 @@ namespace TorbeTor.remote.cybevex
                 System.Text.Decoder d = System.Text.Encoding.UTF8.GetDecoder();
                 int charLen = d.GetChars(theSockId.dataBuffer, 0, iRx, chars, 0);
 
-               string szData = new string(chars);
+               string szData = new string(chars, 0, charLen);
 
                 // An empty read, such as 0 bytes when the device closes, is not passed on. ttj
                 // must be assigned before data arrives.
@@ -204,8 +206,8 @@ namespace TorbeTor.remote.cybevex
                    
                     ttj.Invoke(szData,0);
 
-                // Continue listening for data
-                WaitForData();
+                // Continue listening for data, unless the device closed the link (0 bytes)
+                if (iRx > 0) WaitForData();
             }
             catch (ObjectDisposedException)
             {
