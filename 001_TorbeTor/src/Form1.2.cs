@@ -147,25 +147,31 @@ namespace TorbeTor {
                     MessageBox.Show("摄像头IP、子网掩码或网关不合法");
                     return;
                 }
+                // a status byte from TCPService (1 not linked, 2 link broken) is logged and ends the writes
+                bool Failed(byte[] reply) {
+                    if (reply.Length != 1 || reply[0] == 0) return false;
+                    list_woeranmsg.Items.Insert(0, TcpMsg(reply[0]) + DateTime.Now.ToString("HH:mm:ss"));
+                    return true;
+                }
                 bOsd = CollectSystemByte((short)1);
                 bWork = tcp.TCPControl(bOsd, msg, 0);
-                if (bWork.Length == 1 && bWork[0] > 0) { list_woeranmsg.Items.Insert(0, TcpMsg(bWork[0]) + DateTime.Now.ToString("HH:mm:ss")); return; }
+                if (Failed(bWork)) return;
                 list_woeranmsg.Items.Insert(0, "OSD模式设置成功！" + DateTime.Now.ToString("HH:mm:ss"));
                 bOsd = CollectSystemByte((short)2);
                 bWork = tcp.TCPControl(bOsd, msg, 0);
-                if (bWork.Length == 1 && bWork[0] > 0) { list_woeranmsg.Items.Insert(0, TcpMsg(bWork[0]) + DateTime.Now.ToString("HH:mm:ss")); return; }
+                if (Failed(bWork)) return;
                 list_woeranmsg.Items.Insert(0, "编码模式设置成功！" + DateTime.Now.ToString("HH:mm:ss"));
                 bOsd = CollectSystemByte((short)3);
                 bWork = tcp.TCPControl(bOsd, msg, 0);
-                if (bWork.Length == 1 && bWork[0] > 0) { list_woeranmsg.Items.Insert(0, TcpMsg(bWork[0]) + DateTime.Now.ToString("HH:mm:ss")); return; }
+                if (Failed(bWork)) return;
                 list_woeranmsg.Items.Insert(0, "编码模式设置成功！" + DateTime.Now.ToString("HH:mm:ss"));
                 bOsd = CollectSystemByte((short)4);
                 bWork = tcp.TCPControl(bOsd, msg, 0);
-                if (bWork.Length == 1 && bWork[0] > 0) { list_woeranmsg.Items.Insert(0, TcpMsg(bWork[0]) + DateTime.Now.ToString("HH:mm:ss")); return; }
+                if (Failed(bWork)) return;
                 list_woeranmsg.Items.Insert(0, "摄像头图像设置成功！" + DateTime.Now.ToString("HH:mm:ss"));
                 bOsd = CollectSystemByte((short)0);
                 bWork = tcp.TCPControl(bOsd, msg, 1);
-                if (bWork.Length == 1 && bWork[0] > 0) { list_woeranmsg.Items.Insert(0, TcpMsg(bWork[0]) + DateTime.Now.ToString("HH:mm:ss")); return; }
+                if (Failed(bWork)) return;
                 list_woeranmsg.Items.Insert(0, "摄像头网络设置成功！" + DateTime.Now.ToString("HH:mm:ss"));
                 RecoderSystemInfo();
                 if (!txt_eIp.Text.Equals(txt_crameinputIp.Text)) {

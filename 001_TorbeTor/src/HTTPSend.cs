@@ -6,7 +6,6 @@ using System.IO;
 using System.Web;
 using System.Net;
 
-using System.Text.RegularExpressions;
 namespace TorbeTor
 {
     public class HTTPSend

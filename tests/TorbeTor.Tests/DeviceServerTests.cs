@@ -180,10 +180,7 @@ namespace TorbeTor.Tests
             {
                 using (BoardLink link = new BoardLink())
                 {
-                    int ui = Thread.CurrentThread.ManagedThreadId;
-                    bool elsewhere = false;
-                    foreach (string label in new[] { "la_currentSendcount", "la_hGear" })
-                        C<Label>(w, label).TextChanged += (s, e) => elsewhere |= Thread.CurrentThread.ManagedThreadId != ui;
+                    Func<bool> elsewhere = Priv.ChangedElsewhere(C<Label>(w, "la_currentSendcount"), C<Label>(w, "la_hGear"));
                     CheckBox box = C<CheckBox>(w, "checkBox1");
                     box.Checked = true;
                     Assert.True(Priv.Pump(() => C<int>(w, "currentreccount") >= 3));
@@ -195,7 +192,7 @@ namespace TorbeTor.Tests
                     Application.DoEvents();
                     Assert.Equal(sent, C<int>(w, "currentsendcount"));
                     Assert.Equal("实时数据请求：" + sent + " 次", C<Label>(w, "la_currentSendcount").Text);
-                    Assert.False(elsewhere);
+                    Assert.False(elsewhere());
                 }
             }
             finally { Close(w); }

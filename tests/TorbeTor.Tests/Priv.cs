@@ -69,6 +69,16 @@ namespace TorbeTor.Tests
             return seen;
         }
 
+        /// <summary>Watches the controls from now on: the result tells whether one of them changed its text on another thread.</summary>
+        public static Func<bool> ChangedElsewhere(params Control[] controls)
+        {
+            int ui = Thread.CurrentThread.ManagedThreadId;
+            bool elsewhere = false;
+            foreach (Control c in controls)
+                c.TextChanged += (s, e) => elsewhere |= Thread.CurrentThread.ManagedThreadId != ui;
+            return () => elsewhere;
+        }
+
         /// <summary>a TCP port on 127.0.0.1 that nothing listens on now</summary>
         public static int FreePort()
         {

@@ -152,10 +152,7 @@ namespace TorbeTor.Tests
         {
             WithBoard((w, b) =>
             {
-                int ui = Thread.CurrentThread.ManagedThreadId;
-                bool elsewhere = false;
-                foreach (string label in new[] { "la_currentreccount", "la_controlCount" })
-                    Priv.Get<Label>(w, label).TextChanged += (s, e) => elsewhere |= Thread.CurrentThread.ManagedThreadId != ui;
+                Func<bool> elsewhere = Priv.ChangedElsewhere(Priv.Get<Label>(w, "la_currentreccount"), Priv.Get<Label>(w, "la_controlCount"));
                 Priv.Get<ComboBox>(w, "com_hgear").Text = "3";
                 Priv.Get<ComboBox>(w, "com_heightfx").Text = "下降";
                 Priv.Get<CheckBox>(w, "check_bell").Checked = true;
@@ -172,7 +169,7 @@ namespace TorbeTor.Tests
                 Assert.True(Priv.Pump(() => Priv.Get<Label>(w, "la_RoGear").Text == "回转挡位：2 档"));
                 Assert.Equal("方向：向左", Priv.Get<Label>(w, "la_c_rodirect").Text);
                 Assert.True(Priv.Pump(() => Priv.Get<int>(w, "currentsendcount") > 2));
-                Assert.False(elsewhere);
+                Assert.False(elsewhere());
             });
         }
 
