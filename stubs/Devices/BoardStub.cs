@@ -50,7 +50,7 @@ namespace Devices
         }
 
         /// <summary>
-        /// Discovery frame (Form1.2.cs StartUdpThread): EA EB 03 03 LEN TYPE SN IP MASK GATEWAY DNS
+        /// Discovery frame (Form1.CameraAndBoardSearch.cs StartUdpThread): EA EB 03 03 LEN TYPE SN IP MASK GATEWAY DNS
         /// PORT UPLOADIP UPLOADPORT CS EC ED, ports high byte first.
         /// </summary>
         public byte[] Discovery()
@@ -64,7 +64,7 @@ namespace Devices
         }
 
         /// <summary>
-        /// Takes a 下发 frame (Form1.3.cs button3_Click: EA EB 02 04 LEN TYPE SN IP MASK GATEWAY DNS
+        /// Takes a 下发 frame (Form1.BoardsRecordsAndHost.cs button3_Click: EA EB 02 04 LEN TYPE SN IP MASK GATEWAY DNS
         /// PORT UPLOADIP UPLOADPORT [type 0: flags] CS EC ED) when it is whole and names this board.
         /// </summary>
         public bool Apply(byte[] f)
@@ -91,7 +91,7 @@ namespace Devices
 
         /// <summary>
         /// Starts one board of each kind, their discovery every 3 s and the tool's 6229 listener.
-        /// Types 8 and 0x80 get their 下发 at 6229 (Form1.3.cs), the port the tool itself reads
+        /// Types 8 and 0x80 get their 下发 at 6229 (Form1.BoardsRecordsAndHost.cs), the port the tool itself reads
         /// discovery on: the stand-in binds 127.0.0.1:6229 with SO_REUSEADDR (Mono sets it on the
         /// tool's sockets too) and connects it to the tool's sender 127.0.0.1:6228, so Linux hands it
         /// only what the tool sends and discovery frames from other ports still reach the tool.
@@ -101,7 +101,7 @@ namespace Devices
             if (started) return;
             started = true;
             Listen(6229, new IPEndPoint(IPAddress.Loopback, 6228));
-            // Form1.2.cs reads a 12-byte sn only for types above 0 other than 8 and 9.
+            // Form1.CameraAndBoardSearch.cs reads a 12-byte sn only for types above 0 other than 8 and 9.
             Add(new Board { Type = 0x00, Sn = Hex("2024000000000001"), Port = 7010 });
             Add(new HandleBoard { Type = 0x08, Sn = Hex("2024000000000008"), Port = 7011 });
             Add(new RelayBoard { Type = 0x09, Sn = Hex("2024000000000009"), Port = 7012 });
