@@ -357,8 +357,7 @@ namespace TorbeTor
             // and only what JavaScriptSerializer can both write and read survives.
             JavaScriptSerializer javaScriptSerializer = new JavaScriptSerializer();
             string value = javaScriptSerializer.Serialize(asObject);
-            T asEntityTest = javaScriptSerializer.Deserialize<T>(value);
-            return asEntityTest;
+            return javaScriptSerializer.Deserialize<T>(value);
         }
         /// <summary>
         /// 判断摄像头是否可以ping通
@@ -402,8 +401,7 @@ namespace TorbeTor
                 add = (add + b) % 0XFFFF;
             }
 
-            var ret_add = (byte)(add & 0xFF);
-            return ret_add;
+            return (byte)(add & 0xFF);
         }
 
 
@@ -530,7 +528,7 @@ namespace TorbeTor
                 // fields from 15. The last index read is 50, so bt needs at least 51 bytes; a
                 // shorter array ends in the catch and returns null.
                 CalibrationParamClass cal = new CalibrationParamClass();
-                cal.type = (byte)bt[6];
+                cal.type = bt[6];
                 cal.sn = ConvertData.ToHexString(bt, 7, 8);
                 cal.HUpMaxGear = Convert.ToInt32(bt[15]);
                 cal.HDownMaxGear = Convert.ToInt32(bt[16]);
@@ -607,7 +605,7 @@ namespace TorbeTor
                 // Needs at least 23 bytes. This layout has two button bytes (15 and 16), so the
                 // gear pairs start at 17, one index later than in the relay current frame.
                 UnionHanldeCurrent uhc = new UnionHanldeCurrent();
-                uhc.type = (byte)bt[6];
+                uhc.type = bt[6];
                 uhc.sn = ConvertData.ToHexString(bt, 7, 8);
                 //已完成02则点动信息筛选出来
                 uhc.ButtonStr = Convert.ToString(bt[15], 2).PadLeft(8, '0');
@@ -685,7 +683,7 @@ namespace TorbeTor
             // one button byte at 15, then direction and gear pairs at 16-21; ControlToRelay writes
             // the same order back.
             NetRelayCurrent nd = new NetRelayCurrent();
-            nd.type = (byte)bt[6];
+            nd.type = bt[6];
             nd.sn = ConvertData.ToHexString(bt, 7, 8);
             //已完成02则点动信息筛选出来
             nd.ButtonStr = Convert.ToString(bt[15], 2).PadLeft(8, '0');
@@ -710,7 +708,7 @@ namespace TorbeTor
             // the same order NetRelaySysParam writes, so adding or moving a field means changing
             // both.
             NetRelayConfigData nd = new NetRelayConfigData();
-            nd.type = (byte)bt[6];
+            nd.type = bt[6];
             nd.sn = ConvertData.ToHexString(bt, 7, 8);
             nd.Rtype = bt[15];
             nd.up5 = Convert.ToString(bt[16], 2).PadLeft(8, '0');
@@ -942,7 +940,7 @@ namespace TorbeTor
             {
                 // Needs at least 20 bytes; a shorter reply returns null.
                 RelayTest rt = new RelayTest();
-                rt.type = (byte)bt[6];
+                rt.type = bt[6];
                 rt.sn = ConvertData.ToHexString(bt, 7, 8);
                 rt.OpreateType = bt[15];
                 //状态1

@@ -129,7 +129,7 @@ namespace TorbeTor
             byteList.Add(Convert.ToByte(dns[2]));
             byteList.Add(Convert.ToByte(dns[3]));
             // Both port boxes passed the checks above, so they hold numbers up to 65535.
-            var lclport = CommonTool.ConvertHex(int.Parse(txt_hardportvalue.Text.ToString()));
+            var lclport = CommonTool.ConvertHex(int.Parse(txt_hardportvalue.Text));
             // Index 1 is written before index 0 so the port goes out high byte first. The
             // upper-host port below and the time and length fields use the same order.
             byteList.Add(lclport[1]);
@@ -140,7 +140,7 @@ namespace TorbeTor
             byteList.Add(Convert.ToByte(upip[1]));
             byteList.Add(Convert.ToByte(upip[2]));
             byteList.Add(Convert.ToByte(upip[3]));
-            var upHardPort = CommonTool.ConvertHex(int.Parse(txt_upportvalue.Text.ToString()));
+            var upHardPort = CommonTool.ConvertHex(int.Parse(txt_upportvalue.Text));
             byteList.Add(upHardPort[1]);
             byteList.Add(upHardPort[0]);
             // Only type 0 appends the extra tail: the "1111" flag byte, a two-byte value of 120,
@@ -207,8 +207,7 @@ namespace TorbeTor
             var endPoint = new IPEndPoint(IPAddress.Parse(initialIp), port);
           // The return value is the byte count Send reports. The caller treats any value above
           // zero as success.
-          int i=  bcUdpClient.Send(buff, buff.Length, endPoint);
-            return i;
+            return bcUdpClient.Send(buff, buff.Length, endPoint);
         }
         #endregion
 
@@ -361,9 +360,9 @@ namespace TorbeTor
                                 ForNumbers++;
                             }
                         }
-                        var ss2s = "工作记录" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".xlsx";
+                        var fileName = "工作记录" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".xlsx";
                         //写入新的文件
-                        FileStream userFile = new FileStream((path + "/" + ss2s), FileMode.Create, FileAccess.Write);
+                        FileStream userFile = new FileStream((path + "/" + fileName), FileMode.Create, FileAccess.Write);
                         userWorkbook.Write(userFile);
                         userFile.Close();
                         userWorkbook.Close();
@@ -602,13 +601,13 @@ namespace TorbeTor
                                 ForNumbers++;
                             }
                         }
-                        var ss2s = sn + "历史数据" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".xlsx";
+                        var fileName = sn + "历史数据" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".xlsx";
                         //写入新的文件
-                        FileStream userFile = new FileStream((path + "/" + ss2s), FileMode.Create, FileAccess.Write);
+                        FileStream userFile = new FileStream((path + "/" + fileName), FileMode.Create, FileAccess.Write);
                         userWorkbook.Write(userFile);
                         userFile.Close();
                         userWorkbook.Close();
-                        MessageBox.Show("导出成功！\r\n文件路径:" + path + "\\" + ss2s);
+                        MessageBox.Show("导出成功！\r\n文件路径:" + path + "\\" + fileName);
                     }
                 }
                 else

@@ -153,23 +153,23 @@ namespace TorbeTor {
                     list_woeranmsg.Items.Insert(0, TcpMsg(reply[0]) + DateTime.Now.ToString("HH:mm:ss"));
                     return true;
                 }
-                bOsd = CollectSystemByte((short)1);
+                bOsd = CollectSystemByte(1);
                 bWork = tcp.TCPControl(bOsd, msg, 0);
                 if (Failed(bWork)) return;
                 list_woeranmsg.Items.Insert(0, "OSD模式设置成功！" + DateTime.Now.ToString("HH:mm:ss"));
-                bOsd = CollectSystemByte((short)2);
+                bOsd = CollectSystemByte(2);
                 bWork = tcp.TCPControl(bOsd, msg, 0);
                 if (Failed(bWork)) return;
                 list_woeranmsg.Items.Insert(0, "编码模式设置成功！" + DateTime.Now.ToString("HH:mm:ss"));
-                bOsd = CollectSystemByte((short)3);
+                bOsd = CollectSystemByte(3);
                 bWork = tcp.TCPControl(bOsd, msg, 0);
                 if (Failed(bWork)) return;
                 list_woeranmsg.Items.Insert(0, "编码模式设置成功！" + DateTime.Now.ToString("HH:mm:ss"));
-                bOsd = CollectSystemByte((short)4);
+                bOsd = CollectSystemByte(4);
                 bWork = tcp.TCPControl(bOsd, msg, 0);
                 if (Failed(bWork)) return;
                 list_woeranmsg.Items.Insert(0, "摄像头图像设置成功！" + DateTime.Now.ToString("HH:mm:ss"));
-                bOsd = CollectSystemByte((short)0);
+                bOsd = CollectSystemByte(0);
                 bWork = tcp.TCPControl(bOsd, msg, 1);
                 if (Failed(bWork)) return;
                 list_woeranmsg.Items.Insert(0, "摄像头网络设置成功！" + DateTime.Now.ToString("HH:mm:ss"));

@@ -884,8 +884,7 @@ namespace TorbeTor
 
             // The whole frame goes back as a hex string, and button10_Click sends it with command
             // 6. An empty return is the signal to send nothing.
-            var result = SToolAPI.ConvertData.ToHexString(expectData, 0, expectData.Length);
-            return result;
+            return SToolAPI.ConvertData.ToHexString(expectData, 0, expectData.Length);
         }
 
 

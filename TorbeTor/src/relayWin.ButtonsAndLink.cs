@@ -606,10 +606,10 @@ namespace TorbeTor
 
         private void ToNetRelayData()
         {
-            // Type 9 marks a control packet. sn takes the current HSn, so the packet goes to
-            // whichever device HSn holds at send time.
+            // The net-relay device type marks a control packet. sn takes the current HSn, so the
+            // packet goes to whichever device HSn holds at send time.
             NetRelayCurrent netRelayCurrent = new NetRelayCurrent();
-            netRelayCurrent.type = 9;
+            netRelayCurrent.type = (byte)EnumClass.DeviceType.NetRelay;
             netRelayCurrent.sn = HSn;
             //按钮状态拼接成00110011格式 上为1
             string buttonstr = "";
@@ -720,7 +720,7 @@ namespace TorbeTor
                 // Frames are identified by the 0xEA 0xEB header and the type code in byte 3. Type
                 // 0x0D is the heartbeat, and it is only parsed when the buffer holds at least 20
                 // bytes. Types 0x0A and 0x0E are told apart by the same header test.
-                if (buff[0] == 0xEA && buff[1] == 0xEB && buff[3] == (byte)0x0D && !(buff.Length < 20))
+                if (buff[0] == 0xEA && buff[1] == 0xEB && buff[3] == 0x0D && !(buff.Length < 20))
                 {
                     heartcount++;
                     la_currentreccount.Text = "实时心跳数据：" + heartcount.ToString() + " 次";
@@ -788,7 +788,7 @@ namespace TorbeTor
                     }
 
                 }
-                else if (buff[0] == 0xEA && buff[1] == 0xEB && buff[3] == (byte)0x0A)
+                else if (buff[0] == 0xEA && buff[1] == 0xEB && buff[3] == 0x0A)
                 {
                     // 0x0A is the configuration reply. The success text is shown before parsing,
                     // so it appears even when parsing returns null.
@@ -829,7 +829,7 @@ namespace TorbeTor
                         }
                     }
                 }
-                else if (buff[0] == 0xEA && buff[1] == 0xEB && buff[3] == (byte)0x0E)
+                else if (buff[0] == 0xEA && buff[1] == 0xEB && buff[3] == 0x0E)
                 {
 
                     // 0x0E is the relay test reply. Its four results are bound to relay slots 1 to

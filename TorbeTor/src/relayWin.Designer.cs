@@ -10,7 +10,6 @@ namespace TorbeTor
     /// </summary>
     public partial class relayWin : Form
     {
-        // 生成的方法如下：
         private void InitializeComponent()
         {
             this.groupBox1 = new System.Windows.Forms.GroupBox();

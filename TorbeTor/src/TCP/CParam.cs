@@ -19,8 +19,7 @@ namespace TorbeTor.TCP
             // Builds a new 10-byte array on every call: bytes 0–5 are zero, byte 6 is the decimal
             // value 17, byte 7 is the given type, and bytes 8–9 are zero. Each caller gets its own
             // array, so changing it does not affect later calls.
-            byte[] bt = new byte[10] { (byte)0x00, (byte)00, (byte)00, (byte)00, (byte)00, (byte)00, (byte)17, type, 0, 00 };
-            return bt;
+            return new byte[10] { 0, 0, 0, 0, 0, 0, 17, type, 0, 0 };
         }
 
 

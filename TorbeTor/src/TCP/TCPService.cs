@@ -10,8 +10,7 @@ namespace TorbeTor.TCP
     public class TCPService
     {
         /// <summary>
-        /// 摄像头参数端口：config.ini [setting] CameraPort。The port is not in the code; 8200 is this
-        /// project's default (and where stubs/Devices' stand-in camera listens).
+        /// 摄像头参数端口：config.ini [setting] CameraPort，默认 8200。
         /// </summary>
         private int port = int.Parse(CommonTool.Setting("CameraPort", "8200"));
         private TcpClient client;

@@ -228,9 +228,9 @@ namespace TorbeTor.hk
         /// </summary>
         /// <param name="syslevel"></param>
         /// <returns></returns>
-        public ushort GetPan(int mUserType,string syslevel)
+        public ushort GetPan(int type,string syslevel)
         {
-            if (mUserType == 0)
+            if (type == 0)
             {
                 if (!string.IsNullOrEmpty(syslevel))
                 {
@@ -238,8 +238,7 @@ namespace TorbeTor.hk
                     // digits as hex. For example "12.5" gives 125, and then 0x125 = 293.
                     // float.Parse throws on text that is not a number.
                     string dev = ((ushort)(float.Parse(syslevel) * 10)).ToString();
-                    ushort rev = Convert.ToUInt16(dev, 16);
-                    return rev;
+                    return Convert.ToUInt16(dev, 16);
                 }
                 else
                 {
@@ -253,8 +252,7 @@ namespace TorbeTor.hk
                     // Same conversion as for type 0, so both branches give equal results for the
                     // same text.
                     string dev = ((ushort)(float.Parse(syslevel) * 10)).ToString();
-                    ushort rev = Convert.ToUInt16(dev, 16);
-                    return rev;
+                    return Convert.ToUInt16(dev, 16);
                 }
                 else
                 {
@@ -265,10 +263,10 @@ namespace TorbeTor.hk
         /// <summary>
         /// 设置选择的摄像机的位置
         /// </summary>
-        ///  <param name="mUserType">摄像头对应的userid</param>
+        ///  <param name="userid">摄像头对应的userid</param>
         #region 重写SetVideoSet
 
-        public void SetPTZFun(int mUserType)
+        public void SetPTZFun(int userid)
         {
             try
             {
@@ -278,7 +276,7 @@ namespace TorbeTor.hk
                 bool count;
                 // Only a logged-in id (>= 0) gets the first, unconditional send. It always sets
                 // wAction to 1 on the local copy.
-                if (mUserType >= 0)
+                if (userid >= 0)
                 {
                     // 初始位置设置
                     gPTZSetData = CStatic.Read_gPTZSet();//云台焦距方位信息
@@ -286,7 +284,7 @@ namespace TorbeTor.hk
                     pCond = Marshal.AllocHGlobal(dwSize);
                     gPTZSetData.wAction = 1;
                     Marshal.StructureToPtr(gPTZSetData, pCond, false);
-                    count = CHCNetSDK.NET_DVR_SetDVRConfig(mUserType, CHCNetSDK.NET_DVR_SET_PTZPOS, 5, pCond, (uint)dwSize);
+                    count = CHCNetSDK.NET_DVR_SetDVRConfig(userid, CHCNetSDK.NET_DVR_SET_PTZPOS, 5, pCond, (uint)dwSize);
                     Marshal.FreeHGlobal(pCond);
                     // Gives the device time to take the first command before the change check
                     // below.
@@ -303,7 +301,7 @@ namespace TorbeTor.hk
                     pCond = Marshal.AllocHGlobal(dwSize);
                     gPTZSetData.wAction = 1;
                     Marshal.StructureToPtr(gPTZSetData, pCond, false);
-                    count = CHCNetSDK.NET_DVR_SetDVRConfig(mUserType, CHCNetSDK.NET_DVR_SET_PTZPOS, 5, pCond, (uint)dwSize);
+                    count = CHCNetSDK.NET_DVR_SetDVRConfig(userid, CHCNetSDK.NET_DVR_SET_PTZPOS, 5, pCond, (uint)dwSize);
                     Marshal.FreeHGlobal(pCond);
                     // The last values are updated only after a send, so the next call compares
                     // against what was actually sent.
@@ -371,19 +369,18 @@ namespace TorbeTor.hk
             }
             return "";
         }
-        private int GetPZP(int mUserType)
+        private int GetPZP(int userid)
         {
             uint dwReturned = 0;
             int dwSize = Marshal.SizeOf(typeof(CHCNetSDK.NET_DVR_PTZPOS));
             IntPtr ptrSample = Marshal.AllocHGlobal(dwSize);
-            bool getOK = CHCNetSDK.NET_DVR_GetDVRConfig(mUserType, CHCNetSDK.NET_DVR_GET_PTZPOS, 5, ptrSample, (uint)dwSize, ref dwReturned);
+            bool getOK = CHCNetSDK.NET_DVR_GetDVRConfig(userid, CHCNetSDK.NET_DVR_GET_PTZPOS, 5, ptrSample, (uint)dwSize, ref dwReturned);
             CHCNetSDK.NET_DVR_PTZPOS Value = (CHCNetSDK.NET_DVR_PTZPOS)Marshal.PtrToStructure(ptrSample, typeof(CHCNetSDK.NET_DVR_PTZPOS));
             Marshal.FreeHGlobal(ptrSample);
 
             // The decoded pan is divided by 10 as an integer, so the tenths are lost. For example
             // 0x1234 gives 1234, which becomes 123.
-            int pzoom = getp(Value.wPanPos) / 10;
-            return pzoom;
+            return getp(Value.wPanPos) / 10;
         }
 
         private int getp(ushort wHex)

@@ -52,7 +52,7 @@ namespace TorbeTor.remote.cybevex
                             clientSocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                         // The port is always 5001. A bad address or a failed connect throws, and
                         // the method then returns false.
-                        IPEndPoint clientep = new IPEndPoint(IPAddress.Parse(Ip), Convert.ToInt32("5001"));
+                        IPEndPoint clientep = new IPEndPoint(IPAddress.Parse(Ip), 5001);
                         clientSocket.Connect(clientep);
                         if (clientSocket.Connected)
                         {
