@@ -66,8 +66,8 @@ namespace TorbeTor {
                         BHdu.Text = Convert.ToString(bt[12], 10);
                         ruilidu.Text = Convert.ToString(bt[13], 10);
                         BGBC.Text = Convert.ToString(bt[28], 10);
-                        if (bt[30] == byte.Parse("10")) TXFZ.Text = "不翻转"; else if (bt[30] == byte.Parse("11")) TXFZ.Text = "水平翻转";
-                        else if (bt[30] == byte.Parse("12")) TXFZ.Text = "垂直翻转"; else if (bt[30] == byte.Parse("13")) TXFZ.Text = "水平、垂直翻转";
+                        if (bt[30] == 10) TXFZ.Text = "不翻转"; else if (bt[30] == 11) TXFZ.Text = "水平翻转";
+                        else if (bt[30] == 12) TXFZ.Text = "垂直翻转"; else if (bt[30] == 13) TXFZ.Text = "水平、垂直翻转";
                     }
                 }
             }
@@ -314,8 +314,8 @@ namespace TorbeTor {
                 test[10] = byte.Parse(liangdu.Text); test[11] = byte.Parse(duibidu.Text); test[12] = byte.Parse(BHdu.Text); test[13] = byte.Parse(ruilidu.Text);
                 test[14] = 0x01; if (com_day.Text.Equals("自动")) test[15] = 0x00; else if (com_day.Text.Equals("夜间")) test[15] = 0x01; else if (com_day.Text.Equals("白天")) test[15] = 0x02; 
                 test[16] = 0x00; test[17] = 0x00; test[18] = 0x00; test[19] = 0x00; test[20] = 0x00; test[21] = 0x10; test[22] = 0x00; test[23] = 0x00; test[24] = 0x00; test[25] = 0x00; test[26] = 0x00;
-                test[27] = 0x00; test[28] = byte.Parse(BGBC.Text); test[29] = 0x00; if (TXFZ.Text.Equals("不翻转")) test[30] = byte.Parse("10"); else if (TXFZ.Text.Equals("水平翻转")) test[30] = byte.Parse("11"); 
-                else if (TXFZ.Text.Equals("垂直翻转")) test[30] = byte.Parse("12"); else if (TXFZ.Text.Equals("水平、垂直翻转")) test[30] = byte.Parse("13"); 
+                test[27] = 0x00; test[28] = byte.Parse(BGBC.Text); test[29] = 0x00; if (TXFZ.Text.Equals("不翻转")) test[30] = 10; else if (TXFZ.Text.Equals("水平翻转")) test[30] = 11; 
+                else if (TXFZ.Text.Equals("垂直翻转")) test[30] = 12; else if (TXFZ.Text.Equals("水平、垂直翻转")) test[30] = 13; 
                 test[31] = 0x00; test[32] = 0x00; test[33] = 0x00; test[34] = 0x00; test[35] = 0x00; test[36] = 0x00; test[37] = 0x00; test[38] = 0x00; test[39] = 0x00; 
                 test[40] = 0x00; test[41] = 0x00; test[42] = 0x00; test[43] = 0x00; test[44] = 0x00; test[45] = 0x00; test[46] = 0x00;
                 return test;

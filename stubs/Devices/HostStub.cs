@@ -2,7 +2,7 @@
 // through TorbeTor.remote.cybevex.TCPService: TCP 127.0.0.1:5001, UTF-8 JSON objects
 // {code, data, version, versionType} with no framing. Codes 0 (parameters) and 1 (live values) are
 // answered, 3 stores the parameters sent, 2 / 5 / 7 are taken; 4 and 6 go to SensorCode
-// (HostStub.Sensor.cs of the sensor issue).
+// (HostStub.Sensor.cs).
 using System;
 using System.Net;
 using System.Net.Sockets;

@@ -54,7 +54,7 @@ namespace TorbeTor.Tests
         static string Cells(DataGridViewRow r) { return string.Join(" ", r.Cells.Cast<DataGridViewCell>().Take(9).Select(c => c.Value)); }
         static void Set(Form1 f, string box, string v) { Priv.Get<Control>(f, box).Text = v; }
 
-        /// <summary>B1: 8-byte sn for types 0, 8, 9, 12-byte sn for the others; a bad checksum or a frame too short for its type is skipped.</summary>
+        /// <summary>8-byte sn for types 0, 8, 9, 12-byte sn for the others; a bad checksum or a frame too short for its type is skipped.</summary>
         [Fact]
         public void DetectionListsEachBoardFromItsDiscoveryFrame()
         {
@@ -75,7 +75,7 @@ namespace TorbeTor.Tests
             finally { Close(f); }
         }
 
-        /// <summary>B3 + B5: a clicked row fills the fields; 下发 sends the edited settings to the board's port (type 0 with its flag tail).</summary>
+        /// <summary>A clicked row fills the fields; 下发 sends the edited settings to the board's port (type 0 with its flag tail).</summary>
         [Fact]
         public void DownloadSendsTheEditedSettingsToTheBoardPort()
         {
@@ -107,7 +107,7 @@ namespace TorbeTor.Tests
             finally { Close(f); }
         }
 
-        /// <summary>B5 checks: no board selected, bad board IP, bad upload IP, bad or empty ports, a bad mask — each stops before sending.</summary>
+        /// <summary>Checks of 下发: no board selected, bad board IP, bad upload IP, bad or empty ports, a bad mask — each stops before sending.</summary>
         [Fact]
         public void DownloadRefusesWhatItChecks()
         {

@@ -144,7 +144,7 @@ namespace TorbeTor.Tests
             finally { mc.App_CloseL(); }
         }
 
-        /// <summary>C1, C10 and C2: Load opens the server, closing stops it, a new window opens it again and gets live data.</summary>
+        /// <summary>Load opens the server, closing stops it, a new window opens it again and gets live data.</summary>
         [Fact]
         public void WindowOpensServerClosesItAndReopensForLiveData()
         {
@@ -171,7 +171,7 @@ namespace TorbeTor.Tests
             finally { Close(w); }
         }
 
-        /// <summary>C3: 循环请求 polls every 200 ms while ticked, and stops when unticked; the window is updated on its own thread.</summary>
+        /// <summary>循环请求 polls every 200 ms while ticked, and stops when unticked; the window is updated on its own thread.</summary>
         [Fact]
         public void LoopRequestPollsWhileTicked()
         {
@@ -198,7 +198,7 @@ namespace TorbeTor.Tests
             finally { Close(w); }
         }
 
-        /// <summary>C1: a second window while the first holds the port says so, and its buttons send nothing.</summary>
+        /// <summary>A second window while the first holds the port says so, and its buttons send nothing.</summary>
         [Fact]
         public void ASecondWindowSaysThePortIsHeld()
         {
@@ -213,7 +213,7 @@ namespace TorbeTor.Tests
             finally { Close(second); Close(w); }
         }
 
-        /// <summary>C4: a live frame sets the sn, gears, directions and the six lamps.</summary>
+        /// <summary>A live frame sets the sn, gears, directions and the six lamps.</summary>
         [Fact]
         public void LiveFrameShowsGearsDirectionsAndLamps()
         {
@@ -234,7 +234,7 @@ namespace TorbeTor.Tests
             w.Dispose();
         }
 
-        /// <summary>C5: 获取标定数据 asks the board and its stored values fill the boxes.</summary>
+        /// <summary>获取标定数据 asks the board and its stored values fill the boxes.</summary>
         [Fact]
         public void CalibrationRequestFillsBoxesFromTheBoard()
         {
@@ -254,7 +254,7 @@ namespace TorbeTor.Tests
             finally { Close(w); }
         }
 
-        /// <summary>C6: each of the 21 boxes shows its own field of a 0x06 frame.</summary>
+        /// <summary>Each of the 21 boxes shows its own field of a 0x06 frame.</summary>
         [Fact]
         public void CalibrationFrameFillsAll21Boxes()
         {
@@ -280,7 +280,7 @@ namespace TorbeTor.Tests
             w.Dispose();
         }
 
-        /// <summary>C7: keypad keys build the value, 确定 sends it to the board and the re-read shows it.</summary>
+        /// <summary>Keypad keys build the value, 确定 sends it to the board and the re-read shows it.</summary>
         [Fact]
         public void KeypadValueIsWrittenAndReadBack()
         {
@@ -305,7 +305,7 @@ namespace TorbeTor.Tests
             finally { Close(w); }
         }
 
-        /// <summary>C8: an "AD" label copies its section's 最终值 into its AD box, sending nothing.</summary>
+        /// <summary>An "AD" label copies its section's 最终值 into its AD box, sending nothing.</summary>
         [Fact]
         public void AdLabelCopiesTheFinalValue()
         {
@@ -317,7 +317,7 @@ namespace TorbeTor.Tests
             w.Dispose();
         }
 
-        /// <summary>C9: 挡位值归中 sends field 2 with value 0 for its section.</summary>
+        /// <summary>挡位值归中 sends field 2 with value 0 for its section.</summary>
         [Fact]
         public void CentreLabelSendsFieldTwo()
         {

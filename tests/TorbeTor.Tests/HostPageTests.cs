@@ -42,7 +42,7 @@ namespace TorbeTor.Tests
             Assert.Equal("{\"code\":6,\"data\":\"7E7E0E0C\",\"version\":null,\"versionType\":null}", System.Text.Encoding.UTF8.GetString(TcpLoad.GetparamByte(6, "7E7E0E0C")));
         }
 
-        /// <summary>M1–M3: 链接, 获取参数 (code 0 → BindCrameWin) and 刷新 (code 1 → BindCraneWinCurrent).</summary>
+        /// <summary>链接, 获取参数 (code 0 → BindCrameWin) and 刷新 (code 1 → BindCraneWinCurrent).</summary>
         [Fact]
         public void ReadAndRefresh_FillThePageFromTheHost()
         {
@@ -64,7 +64,7 @@ namespace TorbeTor.Tests
             finally { Close(f); }
         }
 
-        /// <summary>M4 and M5: a rejected field sends nothing; a good save is read back; 重启主控.</summary>
+        /// <summary>A rejected field sends nothing; a good save is read back; 重启主控.</summary>
         [Fact]
         public void Save_ChecksThenStoresOnTheHost_Reboot()
         {
@@ -94,7 +94,7 @@ namespace TorbeTor.Tests
         }
 
         /// <summary>
-        /// M6: no version → no remote upgrade; the company server's answer to the update check
+        /// No version → no remote upgrade; the company server's answer to the update check
         /// decides between 7 and "latest", and a check it does not answer says so.
         /// </summary>
         [Fact]
@@ -120,7 +120,7 @@ namespace TorbeTor.Tests
             finally { Form1.TcpVersion = null; Close(f); }
         }
 
-        /// <summary>M1: 链接 again closes the link it replaces; a host that went away is reported; a link the host closes is let go.</summary>
+        /// <summary>链接 again closes the link it replaces; a host that went away is reported; a link the host closes is let go.</summary>
         [Fact]
         public void Relink_ClosesTheOldLinkAndReportsALostHost()
         {
@@ -155,7 +155,7 @@ namespace TorbeTor.Tests
             finally { Close(f); }
         }
 
-        /// <summary>M7: a height segment runs from the last one's end to the current AD; removing the last segment gives its start back.</summary>
+        /// <summary>A height segment runs from the last one's end to the current AD; removing the last segment gives its start back.</summary>
         [Fact]
         public void Segments_AddFromTheLastEndAndRemoveTheLast()
         {

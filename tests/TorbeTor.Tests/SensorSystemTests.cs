@@ -27,7 +27,7 @@ namespace TorbeTor.Tests
             return f;
         }
 
-        /// <summary>S2/S6: BindWin fills the fields from the block, SaveToControlTcp packs them back into the same bytes.</summary>
+        /// <summary>BindWin fills the fields from the block, SaveToControlTcp packs them back into the same bytes.</summary>
         [Fact]
         public void BindWin_ThenSaveToControlTcp_GivesTheSameBlock()
         {
@@ -91,7 +91,7 @@ namespace TorbeTor.Tests
             return f;
         }
 
-        /// <summary>S1, S2, S6, S8: link, poll, 保存 (code 6) closes the window, and reading again shows what was saved.</summary>
+        /// <summary>Link, poll, 保存 (code 6) closes the window, and reading again shows what was saved.</summary>
         [Fact]
         public void Save_SendsTheBlockAndReadingAgainShowsIt()
         {

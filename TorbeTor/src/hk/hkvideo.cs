@@ -324,7 +324,7 @@ namespace TorbeTor.hk
             // Video is drawn straight into the PictureBox window, so the control must already have
             // a handle.
             lpPreviewInfo.hPlayWnd = panel.Handle;
-            lpPreviewInfo.lChannel = short.Parse("1");
+            lpPreviewInfo.lChannel = 1;
             lpPreviewInfo.dwStreamType = 1;//子码流
             lpPreviewInfo.dwLinkMode = 0;//tcp
             lpPreviewInfo.bBlocked = false;
