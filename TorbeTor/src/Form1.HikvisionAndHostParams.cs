@@ -67,8 +67,7 @@ namespace TorbeTor
         /// <param name="e"></param>
         private void bt_level_ok_Click(object sender, EventArgs e)
         {
-            string s = hkv.GetPzpToForm1(0);
-            la_p.Text = s;
+            la_p.Text = hkv.GetPzpToForm1(0);
         }
         /// <summary>
         /// 无人携带摄像头连接
@@ -157,8 +156,7 @@ namespace TorbeTor
         /// <param name="e"></param>
         private void bt_level_ok_bg_Click(object sender, EventArgs e)
         {
-            string s=hkv.GetPzpToForm1(1);
-            la_rootp.Text = s;
+            la_rootp.Text = hkv.GetPzpToForm1(1);
         }
         #endregion
         #region 重启三举设备系统
@@ -169,7 +167,7 @@ namespace TorbeTor
         /// <param name="e"></param>
         private void bt_reboot_Click(object sender, EventArgs e)
         {
-            // Command 2 is sent as a prebuilt byte packet, not as JSON.
+            // Command 2 is sent as JSON, {"code":2,...}, like the other host commands.
             byte[] barr = TcpLoad.GetparamByte(2);
 
             short dec = maints.TCPControl(barr);
@@ -333,7 +331,7 @@ namespace TorbeTor
                 param.jr = float.Parse(txt_bcrange.Text);
                 param.jv = 0;
                 param.level = la_p.Text;
-                param.ml = check_carml.Checked ? Convert.ToInt16(0) : Convert.ToInt16(1); ;
+                param.ml = check_carml.Checked ? Convert.ToInt16(0) : Convert.ToInt16(1);
                 param.pBH = 0;
                 param.pLen = 0;
                 param.qsip = txt_qs_ip.Text;
@@ -377,8 +375,7 @@ namespace TorbeTor
                 // At least one manual zone is required, and the payload is not sent without one.
                 if (this.handDic.Count > 0)
                 {
-                    IList<HandModel> ls=ReturnHandList();
-                    param.List =ls;
+                    param.List = ReturnHandList();
                 }
                 else
                 {

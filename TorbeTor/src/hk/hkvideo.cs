@@ -6,10 +6,10 @@ namespace TorbeTor.hk
 {
     public class hkvideo
     {
-        // 根部摄像头NVR
+        // 臂尖摄像头NVR
         private int m_BJlUserID = -1;
         private int m_BJlRealHandle = -1;
-        // 顶部头摄像头NVR
+        // 根部摄像头NVR
         private int m_RootlUserID = -1;
         private int m_RootlRealHandle = -1;
 
@@ -54,16 +54,16 @@ namespace TorbeTor.hk
 
 
                         //对台摄像头转动
-                        int pk = GetPZP(m_BJlUserID);
+                        int currentPan = GetPZP(m_BJlUserID);
                         // The target comes from the configured level, for example level "12.5"
-                        // gives pkall 0x125.
-                        ushort pkall = GetPan(hk.Type, hk.level);
+                        // gives targetPan 0x125.
+                        ushort targetPan = GetPan(hk.Type, hk.level);
 
-                        // pk is the current pan, decoded and divided by 10, compared as text with
+                        // currentPan, decoded and divided by 10, is compared as text with
                         // the configured level. A move is sent only when the two differ.
-                        if (pk.ToString() != hk.level)//后台程序退出后再启动，需要上升到指定的值
+                        if (currentPan.ToString() != hk.level)//后台程序退出后再启动，需要上升到指定的值
                         {
-                            CStatic.Update_gPTZSet("P", pkall);//需要去的p值
+                            CStatic.Update_gPTZSet("P", targetPan);//需要去的p值
                             SetPTZFun(m_BJlUserID);
                             // Gives the platform time to start moving before login returns.
                             System.Threading.Thread.Sleep(2000);
@@ -77,11 +77,11 @@ namespace TorbeTor.hk
                     if (PreviewStart(userIndex, hk.pb, hk.Type))
                     {
 
-                        int pk = GetPZP(m_RootlUserID);
-                        ushort pkall = GetPan(hk.Type, hk.level);
-                        if (pk.ToString() != hk.level)//后台程序退出后再启动，需要上升到指定的值
+                        int currentPan = GetPZP(m_RootlUserID);
+                        ushort targetPan = GetPan(hk.Type, hk.level);
+                        if (currentPan.ToString() != hk.level)//后台程序退出后再启动，需要上升到指定的值
                         {
-                            CStatic.Update_gPTZSet("P", pkall);//需要去的p值
+                            CStatic.Update_gPTZSet("P", targetPan);//需要去的p值
                             SetPTZFun(m_RootlUserID);
                             System.Threading.Thread.Sleep(2000);
                         }
@@ -126,19 +126,19 @@ namespace TorbeTor.hk
             if (controlModel == 0)
             {
                 dwPtzCommand = 21;
-            }//左
+            }//上
             else if (controlModel==1)
             {
                 dwPtzCommand = 22;
-            }//右
+            }//下
             else if (controlModel == 2)
             {
                 dwPtzCommand = 23;
-            }//上
+            }//左
             else if (controlModel == 3)
             {
                 dwPtzCommand = 24;
-            }//下
+            }//右
             else if (controlModel == 4)
             {
                 dwPtzCommand = 12;
@@ -208,9 +208,7 @@ namespace TorbeTor.hk
             Marshal.FreeHGlobal(ptrSample);
             // The tilt field is decoded digit by digit, for example 0x0105 gives 105, and 105 /
             // 10.0 gives 10.5.
-            double pZoom = getpcz(Value.wTiltPos) / 10.0;
-
-            return pZoom;
+            return getpcz(Value.wTiltPos) / 10.0;
         }
         /// <summary>
         /// 根据当前的十六进制的数求出接近与十进制的值
@@ -273,7 +271,7 @@ namespace TorbeTor.hk
                 CHCNetSDK.NET_DVR_PTZPOS gPTZSetData;
                 int dwSize;
                 IntPtr pCond;
-                bool count;
+                bool setOk;
                 // Only a logged-in id (>= 0) gets the first, unconditional send. It always sets
                 // wAction to 1 on the local copy.
                 if (userid >= 0)
@@ -284,7 +282,7 @@ namespace TorbeTor.hk
                     pCond = Marshal.AllocHGlobal(dwSize);
                     gPTZSetData.wAction = 1;
                     Marshal.StructureToPtr(gPTZSetData, pCond, false);
-                    count = CHCNetSDK.NET_DVR_SetDVRConfig(userid, CHCNetSDK.NET_DVR_SET_PTZPOS, 5, pCond, (uint)dwSize);
+                    setOk = CHCNetSDK.NET_DVR_SetDVRConfig(userid, CHCNetSDK.NET_DVR_SET_PTZPOS, 5, pCond, (uint)dwSize);
                     Marshal.FreeHGlobal(pCond);
                     // Gives the device time to take the first command before the change check
                     // below.
@@ -301,7 +299,7 @@ namespace TorbeTor.hk
                     pCond = Marshal.AllocHGlobal(dwSize);
                     gPTZSetData.wAction = 1;
                     Marshal.StructureToPtr(gPTZSetData, pCond, false);
-                    count = CHCNetSDK.NET_DVR_SetDVRConfig(userid, CHCNetSDK.NET_DVR_SET_PTZPOS, 5, pCond, (uint)dwSize);
+                    setOk = CHCNetSDK.NET_DVR_SetDVRConfig(userid, CHCNetSDK.NET_DVR_SET_PTZPOS, 5, pCond, (uint)dwSize);
                     Marshal.FreeHGlobal(pCond);
                     // The last values are updated only after a send, so the next call compares
                     // against what was actually sent.
@@ -318,7 +316,7 @@ namespace TorbeTor.hk
         #endregion
 
         #region 摄像头预览开启
-        private bool PreviewStart(int m_lUserID, PictureBox panel, int utype)
+        private bool PreviewStart(int userid, PictureBox panel, int utype)
         {
             CHCNetSDK.NET_DVR_PREVIEWINFO lpPreviewInfo = new CHCNetSDK.NET_DVR_PREVIEWINFO();
             // Video is drawn straight into the PictureBox window, so the control must already have
@@ -332,7 +330,7 @@ namespace TorbeTor.hk
             lpPreviewInfo.dwDisplayBufNum = 15;
 
             // The preview handle is not stored. Only success or failure is reported.
-            int lRealHandle = CHCNetSDK.NET_DVR_RealPlay_V40(m_lUserID, ref lpPreviewInfo, null, System.IntPtr.Zero);
+            int lRealHandle = CHCNetSDK.NET_DVR_RealPlay_V40(userid, ref lpPreviewInfo, null, System.IntPtr.Zero);
 
             if (lRealHandle < 0)
             {
