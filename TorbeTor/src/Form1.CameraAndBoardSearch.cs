@@ -33,8 +33,7 @@ namespace TorbeTor {
                     if (bt[6] == 0x11 && bt[7] == 0x10) {
                         if (bt[10] == 0x00) check_CdateTime.Checked = false; else check_CdateTime.Checked = true;
                         if (bt[12] == 0) check_string.Checked = false; else check_string.Checked = true;
-                        byte[] dim = bt.Skip(14).Take(32).ToArray();
-                        txt_string.Text = Encoding.GetEncoding("GB2312").GetString(dim);
+                        txt_string.Text = Encoding.GetEncoding("GB2312").GetString(bt.Skip(14).Take(32).ToArray());
                         if (bt[78] == 0x0a) rad_time5.Checked = true;
                         else if (bt[78] == 0x0b) rad_time1.Checked = true;
                         else if (bt[78] == 0x0C) rad_time2.Checked = true;
@@ -95,16 +94,16 @@ namespace TorbeTor {
             list_woeranmsg.Items.Clear();
         }
         private void bt_ok_Click(object sender, EventArgs e) {
-            string msg = txt_crameinputIp.Text;
-            if (string.IsNullOrEmpty(msg)) {
+            string cameraIp = txt_crameinputIp.Text;
+            if (string.IsNullOrEmpty(cameraIp)) {
                 MessageBox.Show("摄像头IP不能为空");
-            } else if (!CommonTool.MatchIP(msg)) {
+            } else if (!CommonTool.MatchIP(cameraIp)) {
                 MessageBox.Show("输入的摄像头IP不合法");
-            } else if (!CommonTool.PingIp(msg)) {
+            } else if (!CommonTool.PingIp(cameraIp)) {
                 MessageBox.Show("摄像头不在线！");
             } else {
-                byte[] bOsd;
-                byte[] bWork;
+                byte[] request;
+                byte[] reply;
                 try {
                     int cLiang = int.Parse(txt_malv.Text) / 100;
                     // one byte carries the rate in hundreds
@@ -153,25 +152,25 @@ namespace TorbeTor {
                     list_woeranmsg.Items.Insert(0, TcpMsg(reply[0]) + DateTime.Now.ToString("HH:mm:ss"));
                     return true;
                 }
-                bOsd = CollectSystemByte(1);
-                bWork = tcp.TCPControl(bOsd, msg, 0);
-                if (Failed(bWork)) return;
+                request = CollectSystemByte(1);
+                reply = tcp.TCPControl(request, cameraIp, 0);
+                if (Failed(reply)) return;
                 list_woeranmsg.Items.Insert(0, "OSD模式设置成功！" + DateTime.Now.ToString("HH:mm:ss"));
-                bOsd = CollectSystemByte(2);
-                bWork = tcp.TCPControl(bOsd, msg, 0);
-                if (Failed(bWork)) return;
+                request = CollectSystemByte(2);
+                reply = tcp.TCPControl(request, cameraIp, 0);
+                if (Failed(reply)) return;
                 list_woeranmsg.Items.Insert(0, "编码模式设置成功！" + DateTime.Now.ToString("HH:mm:ss"));
-                bOsd = CollectSystemByte(3);
-                bWork = tcp.TCPControl(bOsd, msg, 0);
-                if (Failed(bWork)) return;
+                request = CollectSystemByte(3);
+                reply = tcp.TCPControl(request, cameraIp, 0);
+                if (Failed(reply)) return;
                 list_woeranmsg.Items.Insert(0, "编码模式设置成功！" + DateTime.Now.ToString("HH:mm:ss"));
-                bOsd = CollectSystemByte(4);
-                bWork = tcp.TCPControl(bOsd, msg, 0);
-                if (Failed(bWork)) return;
+                request = CollectSystemByte(4);
+                reply = tcp.TCPControl(request, cameraIp, 0);
+                if (Failed(reply)) return;
                 list_woeranmsg.Items.Insert(0, "摄像头图像设置成功！" + DateTime.Now.ToString("HH:mm:ss"));
-                bOsd = CollectSystemByte(0);
-                bWork = tcp.TCPControl(bOsd, msg, 1);
-                if (Failed(bWork)) return;
+                request = CollectSystemByte(0);
+                reply = tcp.TCPControl(request, cameraIp, 1);
+                if (Failed(reply)) return;
                 list_woeranmsg.Items.Insert(0, "摄像头网络设置成功！" + DateTime.Now.ToString("HH:mm:ss"));
                 RecoderSystemInfo();
                 if (!txt_eIp.Text.Equals(txt_crameinputIp.Text)) {
@@ -212,9 +211,9 @@ namespace TorbeTor {
             catch { return kept; }
         }
         private void bt_lastParam_Click(object sender, EventArgs e) {
-            string test= INIOperate.IniReadValue("yd", "Configure");
-            if (!string.IsNullOrEmpty(test)) {
-                TorbeTor.TCP.CParam cp = Newtonsoft.Json.JsonConvert.DeserializeObject<TorbeTor.TCP.CParam>(test);
+            string savedJson= INIOperate.IniReadValue("yd", "Configure");
+            if (!string.IsNullOrEmpty(savedJson)) {
+                TorbeTor.TCP.CParam cp = Newtonsoft.Json.JsonConvert.DeserializeObject<TorbeTor.TCP.CParam>(savedJson);
                 BindText(cp);
             }else MessageBox.Show("上次啥也没记住");
         }
@@ -236,9 +235,9 @@ namespace TorbeTor {
             }
         }
         private byte[] CollectSystemByte(short t) {
-            byte[] test = null;
+            byte[] frame = null;
             if (t == 0) {
-                test = new byte[37] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x11, 0x82, 0x00, 0x1c, 0x00, 
+                frame = new byte[37] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x11, 0x82, 0x00, 0x1c, 0x00, 
                     0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 
                     0x00, 0x00, 0x00, 0x00, 0x00, 0x50, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00,
                     0x00, 0x00, 0x00, 0x01 };
@@ -247,53 +246,53 @@ namespace TorbeTor {
                     return null;
                 } else {
                     string[] list = txt_eIp.Text.Split('.');
-                    int j = 09;
+                    int j = 9;
                     foreach (string s in list) {
                         j++;
-                        test[j] = byte.Parse(s);
+                        frame[j] = byte.Parse(s);
                     }
                     list = txt_SubnetMask.Text.Split('.');
                     j = 13;
                     foreach (string s in list) {
                         j++;
-                        test[j] = byte.Parse(s);
+                        frame[j] = byte.Parse(s);
                     }
                     list = txt_gateway.Text.Split('.');
                     j = 17;
                     foreach (string s in list) {
                         j++;
-                        test[j] = byte.Parse(s);
+                        frame[j] = byte.Parse(s);
                     }
-                    if (rad_DHCP_Jingtai.Checked) test[36] = 0x00; else test[36] = 0x01;
-                    return test;
+                    if (rad_DHCP_Jingtai.Checked) frame[36] = 0x00; else frame[36] = 0x01;
+                    return frame;
                 }
             } else if (t == 1) {
-                test = new byte[96];
-                test[6] = 0x11; test[7] = 0x90; test[8] = 0x00; test[9] = 0x60;
-                if (check_CdateTime.Checked) test[10] = 0x01; else test[10] = 0x00; 
-                test[11] = 0x00; if (check_string.Checked) test[12] = 0x01; else test[12] = 0x00; 
-                test[13] = 0x01; byte[] bstr1 = Encoding.GetEncoding("GB2312").GetBytes(txt_string.Text);
-                for (int i = 0, j = 14; i < 32; i++, j++) { if (bstr1.Length > i) test[j] = bstr1[i]; else test[j] = 0x00; }
-                int k = 45; while (k <= 77) { k++; test[k] = 0x00; }
-                if (rad_time1.Checked) test[78] = 0x0B; else if (rad_time2.Checked) test[78] = 0x0C; else if (rad_time3.Checked) test[78] = 0x0D;
-                else if (rad_time4.Checked) test[78] = 0x0E; else if (rad_time5.Checked) test[78] = 0x0A; test[79] = 0x00;
-                test[80] = 0x00; test[81] = 0x00; if (rad_string1.Checked) test[82] = 0x0B; else if (rad_string2.Checked) test[82] = 0x0C;
-                else if (rad_string3.Checked) test[82] = 0x0D; else if (rad_string4.Checked) test[82] = 0x0E; else if (rad_string5.Checked) test[82] = 0x0A;
-                test[83] = 0x00; test[84] = 0x00; test[85] = 0x00; test[86] = 0x0A; test[87] = 0x00; test[88] = 0x00; test[89] = 0x00; test[90] = 0x0A;
-                test[91] = 0x00; test[92] = 0x00; test[93] = 0x00; test[94] = 0x00; test[95] = 0x00; return test;
+                frame = new byte[96];
+                frame[6] = 0x11; frame[7] = 0x90; frame[8] = 0x00; frame[9] = 0x60;
+                if (check_CdateTime.Checked) frame[10] = 0x01; else frame[10] = 0x00; 
+                frame[11] = 0x00; if (check_string.Checked) frame[12] = 0x01; else frame[12] = 0x00; 
+                frame[13] = 0x01; byte[] bstr1 = Encoding.GetEncoding("GB2312").GetBytes(txt_string.Text);
+                for (int i = 0, j = 14; i < 32; i++, j++) { if (bstr1.Length > i) frame[j] = bstr1[i]; else frame[j] = 0x00; }
+                int k = 45; while (k <= 77) { k++; frame[k] = 0x00; }
+                if (rad_time1.Checked) frame[78] = 0x0B; else if (rad_time2.Checked) frame[78] = 0x0C; else if (rad_time3.Checked) frame[78] = 0x0D;
+                else if (rad_time4.Checked) frame[78] = 0x0E; else if (rad_time5.Checked) frame[78] = 0x0A; frame[79] = 0x00;
+                frame[80] = 0x00; frame[81] = 0x00; if (rad_string1.Checked) frame[82] = 0x0B; else if (rad_string2.Checked) frame[82] = 0x0C;
+                else if (rad_string3.Checked) frame[82] = 0x0D; else if (rad_string4.Checked) frame[82] = 0x0E; else if (rad_string5.Checked) frame[82] = 0x0A;
+                frame[83] = 0x00; frame[84] = 0x00; frame[85] = 0x00; frame[86] = 0x0A; frame[87] = 0x00; frame[88] = 0x00; frame[89] = 0x00; frame[90] = 0x0A;
+                frame[91] = 0x00; frame[92] = 0x00; frame[93] = 0x00; frame[94] = 0x00; frame[95] = 0x00; return frame;
             } else if (t == 2) {
-                test = new byte[46] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x11, 0x83, 0x00, 0x2e, 0xa5, 
+                frame = new byte[46] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x11, 0x83, 0x00, 0x2e, 0xa5, 
                     0x00, 0x00, 0x00, 0x00, 0x00, 0x19, 0x0A, 0x00, 0x05, 0x0f,
                     0x0A, 0x00, 0x32, 0x32, 0x00, 0x00, 0x00, 0x00, 0xa3,
                     0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00,
                     0x00, 0x00, 0x00, 0x00, 0x00, 0x00 };
-                string mainP = com_mainP.Text; if (mainP.Equals("720P")) test[11] = 0x04;
-                else if (mainP.Equals("960P")) test[11] = 0x05; else if (mainP.Equals("1080P")) test[11] = 0x06; else if (mainP.Equals("3M")) test[11] = 0x07; else if (mainP.Equals("5M")) test[11] = 0x09;
-                test[12] = 0x00; mainP = com_SubP.Text; if (mainP.Equals("CIF")) test[13] = 0x04; else if (mainP.Equals("560*320")) test[13] = 0x05; else if (mainP.Equals("640*340")) test[13] = 0x06;
-                else if (mainP.Equals("VGA")) test[13] = 0x07; else if (mainP.Equals("D1")) test[13] = 0x08; test[14] = 0x00; int i = int.Parse(txt_malv.Text) / 100;
-                test[15] = System.Convert.ToByte(i); return test;
+                string mainP = com_mainP.Text; if (mainP.Equals("720P")) frame[11] = 0x04;
+                else if (mainP.Equals("960P")) frame[11] = 0x05; else if (mainP.Equals("1080P")) frame[11] = 0x06; else if (mainP.Equals("3M")) frame[11] = 0x07; else if (mainP.Equals("5M")) frame[11] = 0x09;
+                frame[12] = 0x00; mainP = com_SubP.Text; if (mainP.Equals("CIF")) frame[13] = 0x04; else if (mainP.Equals("560*320")) frame[13] = 0x05; else if (mainP.Equals("640*340")) frame[13] = 0x06;
+                else if (mainP.Equals("VGA")) frame[13] = 0x07; else if (mainP.Equals("D1")) frame[13] = 0x08; frame[14] = 0x00;
+                frame[15] = System.Convert.ToByte(int.Parse(txt_malv.Text) / 100); return frame;
             } else if (t == 3) {
-                test = new byte[74] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x33, 0x54, 0x00, 0x40,
+                frame = new byte[74] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x33, 0x54, 0x00, 0x40,
                     0x03, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00,
                     0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00,
                     0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00,
@@ -301,24 +300,24 @@ namespace TorbeTor {
                     0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x03,
                     0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00,
                     0x00, 0x00, 0x00, 0x00 };
-                byte[] newp = Encoding.GetEncoding("GB2312").GetBytes("admin"); for (int i = 0, j = 11; i < 16; i++, j++) { if (newp.Length > i) test[j] = newp[i]; else test[j] = 0x00; }
-                newp = Encoding.GetEncoding("GB2312").GetBytes(txt_newpwd.Text); for (int i = 0, j = 27; i < 16; i++, j++) { if (newp.Length > i) test[j] = newp[i]; else test[j] = 0x00; }
-                newp = Encoding.GetEncoding("GB2312").GetBytes(txt_oldpwd.Text); for (int i = 0, j = 43; i < 16; i++, j++) { if (newp.Length > i) test[j] = newp[i]; else test[j] = 0x00; } test[59] = 0x03;
-                return test;
+                byte[] newp = Encoding.GetEncoding("GB2312").GetBytes("admin"); for (int i = 0, j = 11; i < 16; i++, j++) { if (newp.Length > i) frame[j] = newp[i]; else frame[j] = 0x00; }
+                newp = Encoding.GetEncoding("GB2312").GetBytes(txt_newpwd.Text); for (int i = 0, j = 27; i < 16; i++, j++) { if (newp.Length > i) frame[j] = newp[i]; else frame[j] = 0x00; }
+                newp = Encoding.GetEncoding("GB2312").GetBytes(txt_oldpwd.Text); for (int i = 0, j = 43; i < 16; i++, j++) { if (newp.Length > i) frame[j] = newp[i]; else frame[j] = 0x00; } frame[59] = 0x03;
+                return frame;
             } else if (t == 4) {
-                test = new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x11, 0x85, 0x00, 0x2F, 0x00, 0x00, 0x00,
+                frame = new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x11, 0x85, 0x00, 0x2F, 0x00, 0x00, 0x00,
                     0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00,
                     0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00,
                     0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00
                 };
-                test[10] = byte.Parse(liangdu.Text); test[11] = byte.Parse(duibidu.Text); test[12] = byte.Parse(BHdu.Text); test[13] = byte.Parse(ruilidu.Text);
-                test[14] = 0x01; if (com_day.Text.Equals("自动")) test[15] = 0x00; else if (com_day.Text.Equals("夜间")) test[15] = 0x01; else if (com_day.Text.Equals("白天")) test[15] = 0x02; 
-                test[16] = 0x00; test[17] = 0x00; test[18] = 0x00; test[19] = 0x00; test[20] = 0x00; test[21] = 0x10; test[22] = 0x00; test[23] = 0x00; test[24] = 0x00; test[25] = 0x00; test[26] = 0x00;
-                test[27] = 0x00; test[28] = byte.Parse(BGBC.Text); test[29] = 0x00; if (TXFZ.Text.Equals("不翻转")) test[30] = 10; else if (TXFZ.Text.Equals("水平翻转")) test[30] = 11; 
-                else if (TXFZ.Text.Equals("垂直翻转")) test[30] = 12; else if (TXFZ.Text.Equals("水平、垂直翻转")) test[30] = 13; 
-                test[31] = 0x00; test[32] = 0x00; test[33] = 0x00; test[34] = 0x00; test[35] = 0x00; test[36] = 0x00; test[37] = 0x00; test[38] = 0x00; test[39] = 0x00; 
-                test[40] = 0x00; test[41] = 0x00; test[42] = 0x00; test[43] = 0x00; test[44] = 0x00; test[45] = 0x00; test[46] = 0x00;
-                return test;
+                frame[10] = byte.Parse(liangdu.Text); frame[11] = byte.Parse(duibidu.Text); frame[12] = byte.Parse(BHdu.Text); frame[13] = byte.Parse(ruilidu.Text);
+                frame[14] = 0x01; if (com_day.Text.Equals("自动")) frame[15] = 0x00; else if (com_day.Text.Equals("夜间")) frame[15] = 0x01; else if (com_day.Text.Equals("白天")) frame[15] = 0x02; 
+                frame[16] = 0x00; frame[17] = 0x00; frame[18] = 0x00; frame[19] = 0x00; frame[20] = 0x00; frame[21] = 0x10; frame[22] = 0x00; frame[23] = 0x00; frame[24] = 0x00; frame[25] = 0x00; frame[26] = 0x00;
+                frame[27] = 0x00; frame[28] = byte.Parse(BGBC.Text); frame[29] = 0x00; if (TXFZ.Text.Equals("不翻转")) frame[30] = 10; else if (TXFZ.Text.Equals("水平翻转")) frame[30] = 11; 
+                else if (TXFZ.Text.Equals("垂直翻转")) frame[30] = 12; else if (TXFZ.Text.Equals("水平、垂直翻转")) frame[30] = 13; 
+                frame[31] = 0x00; frame[32] = 0x00; frame[33] = 0x00; frame[34] = 0x00; frame[35] = 0x00; frame[36] = 0x00; frame[37] = 0x00; frame[38] = 0x00; frame[39] = 0x00; 
+                frame[40] = 0x00; frame[41] = 0x00; frame[42] = 0x00; frame[43] = 0x00; frame[44] = 0x00; frame[45] = 0x00; frame[46] = 0x00;
+                return frame;
             } else return null;
         }
         private void 测试ToolStripMenuItem_Click(object sender, EventArgs e) {
@@ -358,27 +357,27 @@ namespace TorbeTor {
                         uvalue.bValue1 = tem[5]; uvalue.bValue2 = tem[4]; short slen = (short)((uvalue.bValue2 << 8) + uvalue.bValue1);
                         if (slen == tem.Length - 9)
                         {
-                            byte[] indata = tem.Skip(6).Take(slen).ToArray(); byte db = CommonTool.CheckSum(indata, 0, indata.Length);
-                            if (db == tem[6 + slen])
+                            byte[] indata = tem.Skip(6).Take(slen).ToArray();
+                            if (CommonTool.CheckSum(indata, 0, indata.Length) == tem[6 + slen])
                             {
                                 CarClass car = new CarClass();
-                                car.etype = tem[6]; car.stype = CommonTool.GetTypeName(tem[6]); int temi = 0; 
-                                if (car.etype > 0) temi = 4;
-                                if (car.etype == 8 || car.etype == 9) temi = 0;
-                                if (tem.Length <= 38 + temi) continue;
-                                car.esn = SToolAPI.ConvertData.ToHexString(tem, 7, 8 + temi);
-                                car.HardTcpIp = Convert.ToString(tem[15 + temi], 10) + "." + Convert.ToString(tem[16 + temi], 10) + "."
-                                + Convert.ToString(tem[17 + temi], 10) + "." + Convert.ToString(tem[18 + temi], 10);
-                                car.emask = Convert.ToString(tem[19 + temi], 10) + "." + Convert.ToString(tem[20 + temi], 10) + "."
-                                + Convert.ToString(tem[21 + temi], 10) + "." + Convert.ToString(tem[22 + temi], 10);
-                                car.egateway = Convert.ToString(tem[23 + temi], 10) + "." + Convert.ToString(tem[24 + temi], 10) + "."
-                                + Convert.ToString(tem[25 + temi], 10) + "." + Convert.ToString(tem[26 + temi], 10);
-                                car.eDns = Convert.ToString(tem[27 + temi], 10) + "." + Convert.ToString(tem[28 + temi], 10) + "."
-                                + Convert.ToString(tem[29 + temi], 10) + "." + Convert.ToString(tem[30 + temi], 10);
-                                uvalue.bValue1 = tem[32 + temi]; uvalue.bValue2 = tem[31 + temi]; car.Hardport = (short)((uvalue.bValue2 << 8) + uvalue.bValue1);
-                                car.eUpToIp = Convert.ToString(tem[33 + temi], 10) + "." + Convert.ToString(tem[34 + temi], 10) + "." + Convert.ToString(tem[35 + temi], 10)
-                                + "." + Convert.ToString(tem[36 + temi], 10);
-                                uvalue.bValue1 = tem[38 + temi]; uvalue.bValue2 = tem[37 + temi]; car.eUpToPort = (short)((uvalue.bValue2 << 8) + uvalue.bValue1);
+                                car.etype = tem[6]; car.stype = CommonTool.GetTypeName(tem[6]); int snExtra = 0; 
+                                if (car.etype > 0) snExtra = 4;
+                                if (car.etype == 8 || car.etype == 9) snExtra = 0;
+                                if (tem.Length <= 38 + snExtra) continue;
+                                car.esn = SToolAPI.ConvertData.ToHexString(tem, 7, 8 + snExtra);
+                                car.HardTcpIp = Convert.ToString(tem[15 + snExtra], 10) + "." + Convert.ToString(tem[16 + snExtra], 10) + "."
+                                + Convert.ToString(tem[17 + snExtra], 10) + "." + Convert.ToString(tem[18 + snExtra], 10);
+                                car.emask = Convert.ToString(tem[19 + snExtra], 10) + "." + Convert.ToString(tem[20 + snExtra], 10) + "."
+                                + Convert.ToString(tem[21 + snExtra], 10) + "." + Convert.ToString(tem[22 + snExtra], 10);
+                                car.egateway = Convert.ToString(tem[23 + snExtra], 10) + "." + Convert.ToString(tem[24 + snExtra], 10) + "."
+                                + Convert.ToString(tem[25 + snExtra], 10) + "." + Convert.ToString(tem[26 + snExtra], 10);
+                                car.eDns = Convert.ToString(tem[27 + snExtra], 10) + "." + Convert.ToString(tem[28 + snExtra], 10) + "."
+                                + Convert.ToString(tem[29 + snExtra], 10) + "." + Convert.ToString(tem[30 + snExtra], 10);
+                                uvalue.bValue1 = tem[32 + snExtra]; uvalue.bValue2 = tem[31 + snExtra]; car.Hardport = (short)((uvalue.bValue2 << 8) + uvalue.bValue1);
+                                car.eUpToIp = Convert.ToString(tem[33 + snExtra], 10) + "." + Convert.ToString(tem[34 + snExtra], 10) + "." + Convert.ToString(tem[35 + snExtra], 10)
+                                + "." + Convert.ToString(tem[36 + snExtra], 10);
+                                uvalue.bValue1 = tem[38 + snExtra]; uvalue.bValue2 = tem[37 + snExtra]; car.eUpToPort = (short)((uvalue.bValue2 << 8) + uvalue.bValue1);
                                 car.eTime = DateTime.Now.ToString("HH:mm:ss");
                                 // the grid's handlers read dic on the UI thread
                                 lock (dic) if (!dic.ContainsKey(car.esn)) dic.Add(car.esn, car); else

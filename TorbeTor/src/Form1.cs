@@ -58,7 +58,7 @@ namespace TorbeTor
             // config.ini when there is one.
             VersionInfo();
 
-            this.Text = "网络助手  版本：" + version; ;
+            this.Text = "网络助手  版本：" + version;
           
           
         }
@@ -197,8 +197,8 @@ namespace TorbeTor
             if (isConn)
             {
                 list_woeranmsg.Items.Insert(0, "摄像头链接成功！" + DateTime.Now.ToString("HH:mm:ss"));
-                // The button stays disabled while connected. Only TcpMsg re-enables it, when a
-                // reply reports code 2.
+                // The button stays disabled while connected. TcpMsg re-enables it when a reply
+                // reports code 2, and so do bt_Exit_Click and bt_ok_Click.
                 bt_connect.Enabled = false;
             }
             else
@@ -278,10 +278,9 @@ namespace TorbeTor
                 analysisNet(recNetArray, 0);
                 // BitConverter.ToString joins bytes with dashes, e.g. { 0x01, 0xA2 } gives
                 // "01-A2". The reply above is formatted by ConvertData instead.
-                var oldMsg = BitConverter.ToString(byteArray);
                 // Each new line is inserted at index 0, so the newest entry is on top. The request
                 // is written before its reply, so the reply ends up shown above the request.
-                list_woeranmsg.Items.Insert(0, "网络请求：" + oldMsg + ";" + DateTime.Now.ToString("HH:mm:ss"));
+                list_woeranmsg.Items.Insert(0, "网络请求：" + BitConverter.ToString(byteArray) + ";" + DateTime.Now.ToString("HH:mm:ss"));
                 list_woeranmsg.Items.Insert(0, "网络请求返回：" + msg + ";" + DateTime.Now.ToString("HH:mm:ss"));
             }
 
@@ -300,8 +299,7 @@ namespace TorbeTor
                 analysisNet(recNetArray, 1);
             }
 
-            var oldMsg1 = BitConverter.ToString(byteArray);
-            list_woeranmsg.Items.Insert(0, "时间请求：" + oldMsg1 + ";" + DateTime.Now.ToString("HH:mm:ss"));
+            list_woeranmsg.Items.Insert(0, "时间请求：" + BitConverter.ToString(byteArray) + ";" + DateTime.Now.ToString("HH:mm:ss"));
             list_woeranmsg.Items.Insert(0, "时间请求返回：" + msg + ";" + DateTime.Now.ToString("HH:mm:ss"));
 
             #endregion
@@ -319,8 +317,7 @@ namespace TorbeTor
                 analysisNet(recNetArray, 2);
             }
 
-            var oldMsg2 = BitConverter.ToString(byteArray);
-            list_woeranmsg.Items.Insert(0, "OSD请求：" + oldMsg2 + ";" + DateTime.Now.ToString("HH:mm:ss"));
+            list_woeranmsg.Items.Insert(0, "OSD请求：" + BitConverter.ToString(byteArray) + ";" + DateTime.Now.ToString("HH:mm:ss"));
             list_woeranmsg.Items.Insert(0, "OSD请求返回：" + msg + ";" + DateTime.Now.ToString("HH:mm:ss"));
 
             #endregion
@@ -338,8 +335,7 @@ namespace TorbeTor
                 analysisNet(recNetArray, 3);
             }
 
-            var oldMsg3 = BitConverter.ToString(byteArray);
-            list_woeranmsg.Items.Insert(0, "编码模式请求：" + oldMsg3 + ";" + DateTime.Now.ToString("HH:mm:ss"));
+            list_woeranmsg.Items.Insert(0, "编码模式请求：" + BitConverter.ToString(byteArray) + ";" + DateTime.Now.ToString("HH:mm:ss"));
             list_woeranmsg.Items.Insert(0, "编码模式请求返回：" + msg + ";" + DateTime.Now.ToString("HH:mm:ss"));
 
             #endregion
@@ -358,8 +354,7 @@ namespace TorbeTor
                 analysisNet(recNetArray, 4);
             }
 
-            var oldMsg4 = BitConverter.ToString(byteArray);
-            list_woeranmsg.Items.Insert(0, "图像参数请求：" + oldMsg4 + ";" + DateTime.Now.ToString("HH:mm:ss"));
+            list_woeranmsg.Items.Insert(0, "图像参数请求：" + BitConverter.ToString(byteArray) + ";" + DateTime.Now.ToString("HH:mm:ss"));
             list_woeranmsg.Items.Insert(0, "图像参数请求返回：" + msg + ";" + DateTime.Now.ToString("HH:mm:ss"));
 
             #endregion

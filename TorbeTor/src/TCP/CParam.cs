@@ -78,11 +78,11 @@ namespace TorbeTor.TCP
         /// </summary>
         public short str1Location { get; set; }
         /// <summary>
-        /// 主ntp服务器
+        /// 主码流分辨率
         /// </summary>
         public string mainP { get; set; }
         /// <summary>
-        /// 副ntp服务器
+        /// 子码流分辨率
         /// </summary>
         public string SubP { get; set; }
         /// <summary>
@@ -94,11 +94,11 @@ namespace TorbeTor.TCP
         /// </summary>
         public string newpwd { get; set; }
         /// <summary>
-        /// 距今天：过去的天数
+        /// 日间模式：自动、白天或夜间
         /// </summary>
         public string day { get; set; }
         /// <summary>
-        /// 时间到毫秒，表现形式：19:10:05:120
+        /// 码率
         /// </summary>
         public string ml { get; set; }
     }
