@@ -98,11 +98,9 @@ namespace TorbeTor
         /// <returns></returns>
         public static bool JudgeIPFormat(string strJudgeString)
         {
-            bool isTrue = false;
             bool isTrue1 = true;
             Regex r = new Regex("^[0-9]{1,3}.[0-9]{1,3}.[0-9]{1,3}.[0-9]{1,3}$");
-            isTrue = r.IsMatch(strJudgeString);
-            if (isTrue)
+            if (r.IsMatch(strJudgeString))
             {
                 string[] str = strJudgeString.Split('.');
                 int strCount = str.Length - 1;
@@ -254,8 +252,7 @@ namespace TorbeTor
             byte[] bytes = new byte[hexString.Length / 2];
             for (int i = 0; i < bytes.Length; i++)
             {
-                int value = Convert.ToInt32(hexString.Substring(i * 2, 2), 16);
-                bytes[i] = (byte)value;
+                bytes[i] = (byte)Convert.ToInt32(hexString.Substring(i * 2, 2), 16);
             }
             return bytes;
         }
@@ -277,17 +274,17 @@ namespace TorbeTor
         /// <summary>
         /// AD值转换成可正可负的值
         /// </summary>
-        /// <param name="strNumber"></param>
+        /// <param name="adValue"></param>
         /// <returns></returns>
-        public static int HexStringToNegative(int strNumber)
+        public static int HexStringToNegative(int adValue)
         {
             int value = 0;
             // Values 0-127 come back unchanged. For 128-255 this gives the signed 8-bit value:
             // subtract one, invert the eight bits, negate. For 0xFE (254): 253 = 11111101,
             // inverted 00000010 = 2, result -2. 128 gives -128.
-            if (strNumber > 127)
+            if (adValue > 127)
             {
-                int num1 = (strNumber - 1);
+                int num1 = (adValue - 1);
                 string num2 = string.Empty;
                 char[] binaryValue = Convert.ToString(num1, 2).PadLeft(8, '0').ToArray();
                 foreach (var item in binaryValue)
@@ -305,7 +302,7 @@ namespace TorbeTor
                 value = -Convert.ToInt32(num2, 2);
             }
             else
-                return strNumber;
+                return adValue;
             return value;
         }
 
@@ -463,7 +460,6 @@ namespace TorbeTor
                 newList1[4] = snByte[1];
                 newList1[5] = snByte[0];
                 list.Clear();
-                string msg = ConvertData.ToHexString(newList1, 0, newList1.Length);
                 return newList1;
             }
             catch
@@ -618,7 +614,6 @@ namespace TorbeTor
                 uhc.RGear = Convert.ToInt32(bt[20]);
                 uhc.RoGeardrect = Convert.ToInt32(bt[21]);
                 uhc.RoGear = Convert.ToInt32(bt[22]);
-                string str = ConvertData.ToHexString(bt, 0, bt.Length);
                 return uhc;
             }
             catch
@@ -694,7 +689,6 @@ namespace TorbeTor
             nd.RGear = Convert.ToInt32(bt[19]);
             nd.RoGeardrect = Convert.ToInt32(bt[20]);
             nd.RoGear = Convert.ToInt32(bt[21]);
-            string str = ConvertData.ToHexString(bt, 0, bt.Length);
             return nd;
         }
         /// <summary>
@@ -752,7 +746,7 @@ namespace TorbeTor
                 list.Add(0x1A);
                 // Relay frames carry device type 0x09, and relaytype is the only payload byte.
                 // With a 16-character sn that gives a 19-byte frame with length 10.
-                list.Add(0x09);
+                list.Add((byte)EnumClass.DeviceType.NetRelay);
                 byte[] snByte = CommonTool.BytesToHexString(sn);
                 foreach (var item in snByte) { list.Add(item); }
                 list.Add(relaytype);
@@ -794,7 +788,7 @@ namespace TorbeTor
                 list.Add(0x0B);
                 list.Add(0x00);
                 list.Add(0x1A);
-                list.Add(0x09);
+                list.Add((byte)EnumClass.DeviceType.NetRelay);
                 byte[] snByte = CommonTool.BytesToHexString(nd.sn);
                 foreach (var item in snByte) { list.Add(item); }
                 list.Add(nd.Rtype);
@@ -833,7 +827,6 @@ namespace TorbeTor
                 newList1[4] = snByte[1];
                 newList1[5] = snByte[0];
                 list.Clear();
-                string msg = ConvertData.ToHexString(newList1, 0, newList1.Length);
                 return newList1;
             }
             catch
@@ -857,7 +850,7 @@ namespace TorbeTor
                 list.Add(0x0C);
                 list.Add(0x00);
                 list.Add(0x1A);
-                list.Add(0x09);
+                list.Add((byte)EnumClass.DeviceType.NetRelay);
                 byte[] snByte = CommonTool.BytesToHexString(nd.sn);
                 foreach (var item in snByte) { list.Add(item); }
                 list.Add(Convert.ToByte(nd.ButtonStr, 2));
@@ -883,7 +876,6 @@ namespace TorbeTor
                 newList1[4] = snByte[1];
                 newList1[5] = snByte[0];
                 list.Clear();
-                string msg = ConvertData.ToHexString(newList1, 0, newList1.Length);
                 return newList1;
             }
             catch
@@ -908,7 +900,7 @@ namespace TorbeTor
             list.Add(0x0F);
             list.Add(0x00);
             list.Add(0x1A);
-            list.Add(0x09);
+            list.Add((byte)EnumClass.DeviceType.NetRelay);
             byte[] snByte = CommonTool.BytesToHexString(Rt.sn);
             foreach (var item in snByte) { list.Add(item); }
             list.Add(Rt.OpreateType);

@@ -190,7 +190,6 @@ namespace TorbeTor
             {
                 sendport = 6229;
             }
-            var aa = SToolAPI.ConvertData.ToHexString(totalbyte, 0, totalbyte.Length);
 
             // The frame is sent as a limited broadcast, so every sensor on the local segment
             // receives it. The type and serial number fields are what select the intended device.
@@ -1014,7 +1013,6 @@ namespace TorbeTor
         {
             try
             {
-                var cout = handDic.Count;
                 var conut = list_result.Items.Count;
                 var index = list_result.SelectedIndex;
                 if (index < 0)
@@ -1023,8 +1021,7 @@ namespace TorbeTor
                 // where each start AD equals the previous end AD.
                 if ((index + 1) == conut)
                 {
-                    string obj = list_result.SelectedItem.ToString();
-                    string[] str = obj.Split(';');
+                    string[] str = list_result.SelectedItem.ToString().Split(';');
                     // The key is the first ';' field of the list text, the start AD. The next
                     // segment starts where the removed row started (iAd for the first row).
                     handDic.Remove(int.Parse(str[0]));

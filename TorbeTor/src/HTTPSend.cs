@@ -14,7 +14,7 @@ namespace TorbeTor
         /// Posts body as UTF-8 JSON with any extra headers and returns the reply text, or the
         /// exception message on failure, so callers get a string either way.
         /// </summary>
-        public static string HttpPostUrlHeaders(string url, string body, Dictionary<string, string> hd)
+        public static string HttpPostUrlHeaders(string url, string body, Dictionary<string, string> headers)
         {
             string result = string.Empty;
             try
@@ -24,17 +24,15 @@ namespace TorbeTor
                 webRequest.Method = "POST";
                 webRequest.Accept = "application/json";
                 webRequest.ContentType = "application/json";
-                if (hd != null && hd.Count > 0)
+                if (headers != null && headers.Count > 0)
                 {
-                    foreach (KeyValuePair<string, string> item in hd)
+                    foreach (KeyValuePair<string, string> item in headers)
                     {
                         // Headers.Add throws on duplicate-unsafe or restricted names; that lands
                         // in the catch and becomes the result.
                         webRequest.Headers.Add(item.Key, item.Value);
                     }
                 }
-
-                byte[] bytes1 = System.Text.Encoding.UTF8.GetBytes(body.Replace("+", "%2B"));
 
                 // Length must match the UTF-8 bytes written below, not the character count.
                 webRequest.ContentLength = bytes.Length;

@@ -128,9 +128,8 @@ namespace TorbeTor
                     {
                         MessageBox.Show("请输入有效的数值！"); return;
                     }
-                    string sendData = "";
                     //写入数据到控制器
-                    sendData = SaveToControlTcp(StaticHex);
+                    string sendData = SaveToControlTcp(StaticHex);
 
                     if (!String.IsNullOrEmpty(sendData))
                     {
@@ -866,8 +865,7 @@ namespace TorbeTor
             }
 
             //计算校验和
-            byte jy = CommonTool.CalculateAdd(buffer);
-            list.Add(jy); list.Add(0x7D);
+            list.Add(CommonTool.CalculateAdd(buffer)); list.Add(0x7D);
             list.Add(0x7D);
 
             byte[] expectData = new byte[list.Count];

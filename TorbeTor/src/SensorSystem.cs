@@ -33,7 +33,7 @@ namespace TorbeTor
                 IntValue iv = new IntValue();
                 // A value of 2 selects button state 0 further down; any other value selects state
                 // 1.
-                pc.Rate = (byte)Convert.ToInt32(datas[4]);
+                pc.Rate = datas[4];
 
                 // For every 32-bit field, the byte at the highest frame index goes into bValue1
                 // and the lowest into bValue4. Keep this reversed order when adding fields, or the
@@ -471,8 +471,8 @@ namespace TorbeTor
                     pc.Roration = (short)((Convert.ToInt32(usv.bValue2) << 8) + usv.bValue1) / 10D;
 
                     // Any value above zero is shown as "是"; zero is shown as "否".
-                    pc.hZero = (byte)Convert.ToInt32(datas[274]);
-                    pc.rZero = (byte)Convert.ToInt32(datas[275]);
+                    pc.hZero = datas[274];
+                    pc.rZero = datas[275];
                 }
 
                 // Invoke runs the delegate on the form's UI thread and waits for it to finish. An

@@ -23,8 +23,7 @@ namespace TorbeTor
             {
                 // Process.Start returns null when no new process is started; reading Id then
                 // throws, and the catch logs it and returns false.
-                Process myProcess = Process.Start(path);
-                myprocessID = myProcess.Id;
+                myprocessID = Process.Start(path).Id;
                 XMLOperation.WriteLogXmlNoTail(Application.StartupPath + @"\UpdateLog\", "OpenProcessByPath", myprocessID.ToString());
                 return true;
             }
@@ -41,8 +40,7 @@ namespace TorbeTor
             {
                 // Throws if no process has this Id or it cannot be killed; both come back as
                 // false.
-                Process myProcesskill = Process.GetProcessById(myprocessID);
-                myProcesskill.Kill();
+                Process.GetProcessById(myprocessID).Kill();
                 return true;
             }
             catch (Exception)

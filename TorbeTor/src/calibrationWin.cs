@@ -533,8 +533,8 @@ namespace TorbeTor
         /// </summary>
         private void la_h5_Click(object sender, EventArgs e)
         {
-            Label txt = sender as Label;
-            short type = short.Parse(txt.Tag.ToString());
+            Label label = sender as Label;
+            short type = short.Parse(label.Tag.ToString());
             switch (type)
             {
                 case 1:
@@ -564,7 +564,6 @@ namespace TorbeTor
             CalSendCount++;
             la_CaliSendCount.Text = "标定数据请求：" + CalSendCount.ToString() + " 次";
             byte[] buff = CommonTool.CalibrationToHard(HSn, 5);
-            string str = ConvertData.ToHexString(buff, 0, buff.Length);
             mc.MainSendBuff(buff, 0);
         }
 
@@ -574,8 +573,8 @@ namespace TorbeTor
         /// </summary>
         private void la_h8_Click(object sender, EventArgs e)
         {
-            Label txt = sender as Label;
-            byte type = byte.Parse(txt.Tag.ToString());
+            Label label = sender as Label;
+            byte type = byte.Parse(label.Tag.ToString());
             byte[] buff = CommonTool.CalibrationParam(HSn, type,2,"0");
             mc.MainSendBuff(buff, 0);
         }

@@ -12,7 +12,7 @@ namespace TorbeTor.TCP.HandleTCP
         private SubjectL Subject;       //传递参数
         private static Thread CloseTcpProcessT;     //关闭TCP线程
         private static TcpSocketClient remoteClient;
-        DateTime d = new DateTime();
+        DateTime lastFrameTime = new DateTime();
         public delegateByteCar mainDelege;
 
         public TCPOperationL(SubjectL sub)
@@ -44,10 +44,8 @@ namespace TorbeTor.TCP.HandleTCP
                 if (cmd_long == (data.Length - 9))
                 {
                     byte[] cmd = data.Skip(6).Take(cmd_long).ToArray();
-                    byte[] cmd2 = cmd;
                     // The checksum covers the payload only, not the header or the trailer.
-                    byte cmd_check = CommonTool.CheckSum(cmd, 0, cmd.Length);
-                    if (cmd_check == data[6 + cmd_long])
+                    if (CommonTool.CheckSum(cmd, 0, cmd.Length) == data[6 + cmd_long])
                     {
                        
                         // mainDelege must be set before data arrives. If it is null, this call
@@ -57,7 +55,7 @@ namespace TorbeTor.TCP.HandleTCP
                         // TcpToHard and the idle check both use the most recent valid sender and
                         // the time of its frame.
                         remoteClient = client;
-                        d = System.DateTime.Now;
+                        lastFrameTime = System.DateTime.Now;
                         if (data[0] == 0x5a && data[1] == 0xa5)
                         {
                             client.SendBuffer(returnboxByte());      //回盒子心跳
@@ -126,10 +124,10 @@ namespace TorbeTor.TCP.HandleTCP
                 try
                 {
 
-                    // d starts at DateTime's minimum, so this test is true before the first valid
+                    // lastFrameTime starts at DateTime's minimum, so this test is true before the first valid
                     // frame, but remoteClient is still null then. With a 5 s poll, loss is
                     // reported 1000–1005 s after the last valid frame.
-                    if (System.DateTime.Now.Subtract(d).TotalSeconds > 1000)
+                    if (System.DateTime.Now.Subtract(lastFrameTime).TotalSeconds > 1000)
                     {
                         if (remoteClient != null)
                         {
