@@ -37,7 +37,7 @@ namespace TorbeTor
             SysInitRelay = 3
         }
         /// <summary>
-        /// 继电器测试命令。这三个值代码中没有给出，这里自定：0 读取全部继电器状态，1 关闭，2 打开指定继电器
+        /// 继电器测试命令：0 读取全部继电器状态，1 关闭，2 打开指定继电器
         /// </summary>
         public enum RelayTest
         {

@@ -112,7 +112,7 @@ namespace TorbeTor
 
 
         /// <summary>
-        /// Free-text remarks.
+        /// 备注1、备注2按钮的继电器位，同其他各组为 8 位 0/1 字符串。
         /// </summary>
         public string remark1 { get; set; }
 

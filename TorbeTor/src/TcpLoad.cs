@@ -43,10 +43,10 @@ namespace TorbeTor
         /// Builds a command body carrying only a code; the reply shape and meaning of each code are
         /// set by the device side.
         /// </summary>
-        public static byte[] GetparamByte(Int16 t)
+        public static byte[] GetparamByte(Int16 code)
         {
             LoadNetParam mNetparam = new LoadNetParam();
-            mNetparam.code = t;
+            mNetparam.code = code;
             // Newtonsoft writes every public property, so unset members still go out: data and
             // version as null, code as a plain JSON number. Example: code 5 gives
             // {"code":5,"data":null,"version":null,"versionType":null}.
@@ -60,10 +60,10 @@ namespace TorbeTor
         /// Same as the overload above but fills data with the given string, so both produce
         /// identical JSON apart from the data member.
         /// </summary>
-        public static byte[] GetparamByte(Int16 t,string hex)
+        public static byte[] GetparamByte(Int16 code,string hex)
         {
             LoadNetParam mNetparam = new LoadNetParam();
-            mNetparam.code = t;
+            mNetparam.code = code;
             // The string is stored as given and serialized as a JSON string, not turned into bytes
             // or a number; a null here is sent as null, the same as the one-argument overload.
             mNetparam.data = hex;

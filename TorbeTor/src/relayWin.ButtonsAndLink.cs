@@ -21,10 +21,9 @@ namespace TorbeTor
         private void pic_bt1_1_Click(object sender, EventArgs e)
         {
             PictureBox p = (PictureBox)sender;
-            string name = p.Name;
             // Each case must use a name that appears in the designer. A renamed box falls through
             // to default and stops toggling.
-            switch (name)
+            switch (p.Name)
             {
                 case "pic_bt1_1":
                     if (pic_bt1_1.Image != null)
@@ -540,10 +539,9 @@ namespace TorbeTor
         private void relayWin_Load(object sender, EventArgs e)
         {
 
-            SubjectL subL = new SubjectL();
             // The receive delegate is set before the sender starts, so replies to the first
             // packets reach ControlCenterByte.
-            mc.App_OpenL(subL);
+            mc.App_OpenL(new SubjectL());
             mc.MainDelegeCar = new delegateByteCar(ControlCenterByte);
 
             // The sender runs on its own thread so the 200 ms loop does not block the UI.
@@ -679,31 +677,31 @@ namespace TorbeTor
         {
             // The result stays 0 when the combo text matches neither direction or the type is not
             // 0, 1 or 2. Only 1 and 2 mean a direction.
-            int getint = 0;
+            int direction = 0;
             if (type == 0)
             {
                 // The match is on the exact display text. Renaming a combo item silently turns
                 // that choice into 0.
                 if (com_heightfx.Text.Equals("上升"))
-                    getint = 1;
+                    direction = 1;
                 else if (com_heightfx.Text.Equals("下降"))
-                    getint = 2;
+                    direction = 2;
             }
             else if (type == 1)
             {
                 if (com_rangefx.Text.Equals("向内"))
-                    getint = 1;
+                    direction = 1;
                 else if (com_rangefx.Text.Equals("向外"))
-                    getint = 2;
+                    direction = 2;
             }
             else if (type == 2)
             {
                 if (com_rorationfx.Text.Equals("向左"))
-                    getint = 1;
+                    direction = 1;
                 else if (com_rorationfx.Text.Equals("向右"))
-                    getint = 2;
+                    direction = 2;
             }
-            return getint;
+            return direction;
         }
 
 
@@ -797,34 +795,34 @@ namespace TorbeTor
                     NetRelayConfigData netRelay = CommonTool.AnalyDataNetRelayConfigData(buff);
                     if (netRelay != null)
                     {
-                        // An Rtype below 3 fills all 11 position groups, keys 1 to 77. Otherwise
-                        // the 8 button groups fill keys 1 to 56, and keys 57 to 77 keep whatever
-                        // they showed before.
-                        if (netRelay.Rtype < 3)
+                        // An Rtype below button fills all 11 position groups, keys 1 to 77.
+                        // Otherwise the 8 button groups fill the button keys 1 to 56, and the
+                        // relay grid keeps whatever it showed before.
+                        if (netRelay.Rtype < (byte)EnumClass.RelayType.button)
                         {
-                            BindRelayToWin(1, 7, netRelay.up5, netRelay.Rtype);
-                            BindRelayToWin(8, 14, netRelay.up4, netRelay.Rtype);
-                            BindRelayToWin(15, 21, netRelay.up3, netRelay.Rtype);
-                            BindRelayToWin(22, 28, netRelay.up2, netRelay.Rtype);
-                            BindRelayToWin(29, 35, netRelay.up1, netRelay.Rtype);
-                            BindRelayToWin(36, 42, netRelay.m0, netRelay.Rtype);
-                            BindRelayToWin(43, 49, netRelay.down1, netRelay.Rtype);
-                            BindRelayToWin(50, 56, netRelay.down2, netRelay.Rtype);
-                            BindRelayToWin(57, 63, netRelay.down3, netRelay.Rtype);
-                            BindRelayToWin(64, 70, netRelay.down4, netRelay.Rtype);
-                            BindRelayToWin(71, 77, netRelay.down5, netRelay.Rtype);
+                            BindRelayToWin((short)EnumClass.NetRelay.up5_reset, (short)EnumClass.NetRelay.up5_bypass5, netRelay.up5, netRelay.Rtype);
+                            BindRelayToWin((short)EnumClass.NetRelay.up4_reset, (short)EnumClass.NetRelay.up4_bypass5, netRelay.up4, netRelay.Rtype);
+                            BindRelayToWin((short)EnumClass.NetRelay.up3_reset, (short)EnumClass.NetRelay.up3_bypass5, netRelay.up3, netRelay.Rtype);
+                            BindRelayToWin((short)EnumClass.NetRelay.up2_reset, (short)EnumClass.NetRelay.up2_bypass5, netRelay.up2, netRelay.Rtype);
+                            BindRelayToWin((short)EnumClass.NetRelay.up1_reset, (short)EnumClass.NetRelay.up1_bypass5, netRelay.up1, netRelay.Rtype);
+                            BindRelayToWin((short)EnumClass.NetRelay.m0_reset, (short)EnumClass.NetRelay.m0_bypass5, netRelay.m0, netRelay.Rtype);
+                            BindRelayToWin((short)EnumClass.NetRelay.down1_reset, (short)EnumClass.NetRelay.down1_bypass5, netRelay.down1, netRelay.Rtype);
+                            BindRelayToWin((short)EnumClass.NetRelay.down2_reset, (short)EnumClass.NetRelay.down2_bypass5, netRelay.down2, netRelay.Rtype);
+                            BindRelayToWin((short)EnumClass.NetRelay.down3_reset, (short)EnumClass.NetRelay.down3_bypass5, netRelay.down3, netRelay.Rtype);
+                            BindRelayToWin((short)EnumClass.NetRelay.down4_reset, (short)EnumClass.NetRelay.down4_bypass5, netRelay.down4, netRelay.Rtype);
+                            BindRelayToWin((short)EnumClass.NetRelay.down5_reset, (short)EnumClass.NetRelay.down5_bypass5, netRelay.down5, netRelay.Rtype);
 
                         }
                         else
                         {
-                            BindRelayToWin(1, 7, netRelay.start, netRelay.Rtype);
-                            BindRelayToWin(8, 14, netRelay.stop, netRelay.Rtype);
-                            BindRelayToWin(15, 21, netRelay.bypass, netRelay.Rtype);
-                            BindRelayToWin(22, 28, netRelay.bell, netRelay.Rtype);
-                            BindRelayToWin(29, 35, netRelay.speedb, netRelay.Rtype);
-                            BindRelayToWin(36, 42, netRelay.roretionstop, netRelay.Rtype);
-                            BindRelayToWin(43, 49, netRelay.remark1, netRelay.Rtype);
-                            BindRelayToWin(50, 56, netRelay.remark2, netRelay.Rtype);
+                            BindRelayToWin((short)EnumClass.NetRelay.StartBtn_reset, (short)EnumClass.NetRelay.StartBtn_bypass5, netRelay.start, netRelay.Rtype);
+                            BindRelayToWin((short)EnumClass.NetRelay.StopBtn_reset, (short)EnumClass.NetRelay.StopBtn_bypass5, netRelay.stop, netRelay.Rtype);
+                            BindRelayToWin((short)EnumClass.NetRelay.BypassBtn_reset, (short)EnumClass.NetRelay.BypassBtn_bypass5, netRelay.bypass, netRelay.Rtype);
+                            BindRelayToWin((short)EnumClass.NetRelay.BellBtn_reset, (short)EnumClass.NetRelay.BellBtn_bypass5, netRelay.bell, netRelay.Rtype);
+                            BindRelayToWin((short)EnumClass.NetRelay.SpeedBBtn_reset, (short)EnumClass.NetRelay.SpeedBBtn_bypass5, netRelay.speedb, netRelay.Rtype);
+                            BindRelayToWin((short)EnumClass.NetRelay.RoretionStopBtn_reset, (short)EnumClass.NetRelay.RoretionStopBtn_bypass5, netRelay.roretionstop, netRelay.Rtype);
+                            BindRelayToWin((short)EnumClass.NetRelay.Remark1Btn_reset, (short)EnumClass.NetRelay.Remark1Btn_bypass5, netRelay.remark1, netRelay.Rtype);
+                            BindRelayToWin((short)EnumClass.NetRelay.Remark2Btn_reset, (short)EnumClass.NetRelay.Remark2Btn_bypass5, netRelay.remark2, netRelay.Rtype);
 
                         }
                     }
@@ -836,10 +834,10 @@ namespace TorbeTor
                     // 4 in order.
                     RelayTest getRelayTest = CommonTool.GetReturnRelayInfo(buff);
 
-                    RelayTestBind(getRelayTest.relay1, 1);
-                    RelayTestBind(getRelayTest.relay2, 2);
-                    RelayTestBind(getRelayTest.relay3, 3);
-                    RelayTestBind(getRelayTest.relay4, 4);
+                    RelayTestBind(getRelayTest.relay1, (byte)EnumClass.RelayGroup.RelayGroupOne);
+                    RelayTestBind(getRelayTest.relay2, (byte)EnumClass.RelayGroup.RelayGroupTwo);
+                    RelayTestBind(getRelayTest.relay3, (byte)EnumClass.RelayGroup.RelayGroupThree);
+                    RelayTestBind(getRelayTest.relay4, (byte)EnumClass.RelayGroup.RelayGroupFour);
 
                 }
             }

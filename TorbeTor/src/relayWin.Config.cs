@@ -202,8 +202,7 @@ namespace TorbeTor
             {
                 for (short i = strat; i <= end; i++)
                 {
-                    bool isSel = isSelectedRelay(i, 0);
-                    if (isSel)
+                    if (isSelectedRelay(i, 0))
                         poleCheckStr += "1";
                     else
                         poleCheckStr += "0";
@@ -217,8 +216,7 @@ namespace TorbeTor
             {
                 for (short i = strat; i <= end; i++)
                 {
-                    bool isSel = isSelectedRelay(i, 1);
-                    if (isSel)
+                    if (isSelectedRelay(i, 1))
                         poleCheckStr += "1";
                     else
                         poleCheckStr += "0";
@@ -355,9 +353,9 @@ namespace TorbeTor
             else
                 ClearItem(1);
         }
-        private void ClearItem(short i)
+        private void ClearItem(short type)
         {
-            if (i == 0)
+            if (type == 0)
             {
                 foreach (KeyValuePair<short, PictureBox> dic in ControlDicButton)
                 {

@@ -16,21 +16,20 @@ namespace TorbeTor
         {
            // The direct cast throws InvalidCastException if this handler is ever attached to a
            // control that is not a PictureBox, so only wire it to the grid cells.
-           PictureBox span = (PictureBox)sender;
+           PictureBox cell = (PictureBox)sender;
            // The switch compares names exactly and case-sensitively; renaming a cell in the
            // designer without updating its case label leaves that cell unresponsive, with no
            // error.
-           string  pic_name= span.Name;
             // A name with no matching case falls through the switch untouched, so a click on an
             // unlisted control does nothing.
-            switch (pic_name)
+            switch (cell.Name)
             {
                 // Each case uses the same toggle rule: a non-null Image means the cell is checked,
                 // so it is cleared; a null Image means unchecked, so the ok resource is assigned.
                 // The Image property is the only record of a cell's state here, so any other code
                 // that sets a cell's Image also changes whether it counts as checked.
                 case "pic_up_5_1":
-                    // The case works on the named field rather than on span, so the label and the
+                    // The case works on the named field rather than on cell, so the label and the
                     // field it touches must name the same cell; a copy-paste slip between them
                     // would toggle a different cell from the one clicked.
                     if (pic_up_5_1.Image != null)
