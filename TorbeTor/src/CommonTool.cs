@@ -263,12 +263,11 @@ namespace TorbeTor
         /// <returns></returns>
         public static byte[] ConvertHex(int vel)
         {
-            int inNum = vel;
             byte[] array = new byte[4];
-            array[0] = (byte)(inNum & 0x0ff);      //最地位
-            array[1] = (byte)((inNum >> 8) & 0x0ff);  //次低位
-            array[2] = (byte)((inNum >> 16) & 0x0ff); //次高位
-            array[3] = (byte)((inNum >> 24) & 0x0ff); //最高位
+            array[0] = (byte)(vel & 0x0ff);      //最地位
+            array[1] = (byte)((vel >> 8) & 0x0ff);  //次低位
+            array[2] = (byte)((vel >> 16) & 0x0ff); //次高位
+            array[3] = (byte)((vel >> 24) & 0x0ff); //最高位
             return array;
         }
         /// <summary>

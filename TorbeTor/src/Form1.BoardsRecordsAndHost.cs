@@ -698,19 +698,19 @@ namespace TorbeTor
             try
             {
                 var jss = new JavaScriptSerializer();
-                LoadNetParam Dls = jss.Deserialize<LoadNetParam>(json);
+                LoadNetParam reply = jss.Deserialize<LoadNetParam>(json);
                 // Code 0 is the answer to GetparamByte(0), the full configuration. Code 1 is the
                 // answer to GetparamByte(1), live height, range and height AD.
-                switch (Dls.code)
+                switch (reply.code)
                 {
                     //获取参数返回
                     case 0:
-                        TcpVersion = Dls.version;
-                        TcpVersionType = Dls.versionType;
-                        BindCrameWin(Dls.data);
+                        TcpVersion = reply.version;
+                        TcpVersionType = reply.versionType;
+                        BindCrameWin(reply.data);
                         break;
                     case 1:
-                        BindCraneWinCurrent(Dls.data);
+                        BindCraneWinCurrent(reply.data);
                         break;
                     case 4://获取检定记录返回                      
                         break;
@@ -748,17 +748,17 @@ namespace TorbeTor
         {
             try
             {
-                var Dls = CommonTool.ConvertObject<LoadNetTool>(data);
+                var current = CommonTool.ConvertObject<LoadNetTool>(data);
                 Invoke(new MethodInvoker(() =>
                 {
-                    la_video_height.Text = "当前高度:" + Dls.ht + " m";
-                    la_currentHeight.Text = Dls.ht.ToString();
-                    la_currentRange.Text = Dls.rt.ToString();
-                    la_video_range.Text = "当前幅度:" + Dls.rt + " m";
-                    la_video_heightAD.Text = "当前高度AD:" + Dls.HAd;
+                    la_video_height.Text = "当前高度:" + current.ht + " m";
+                    la_currentHeight.Text = current.ht.ToString();
+                    la_currentRange.Text = current.rt.ToString();
+                    la_video_range.Text = "当前幅度:" + current.rt + " m";
+                    la_video_heightAD.Text = "当前高度AD:" + current.HAd;
                     // The live height AD is written into txt_end, so a refresh sets the end AD for
                     // the next calibration segment.
-                    txt_end.Text = Dls.HAd.ToString();
+                    txt_end.Text = current.HAd.ToString();
                 }));
             }catch
             {
@@ -773,64 +773,64 @@ namespace TorbeTor
         {
             try
             {
-                var Dls = CommonTool.ConvertObject<cameraParamToLoad>(data);
+                var cameraParam = CommonTool.ConvertObject<cameraParamToLoad>(data);
                 paramdol = new CahaCraneParam();
-                paramdol.iAd = Dls.iAd; paramdol.pBH = Dls.pBH; paramdol.pLen = Dls.pLen; paramdol.rIn = Dls.rIn; paramdol.rOut = Dls.rOut; paramdol.Sup = Dls.Sup;
+                paramdol.iAd = cameraParam.iAd; paramdol.pBH = cameraParam.pBH; paramdol.pLen = cameraParam.pLen; paramdol.rIn = cameraParam.rIn; paramdol.rOut = cameraParam.rOut; paramdol.Sup = cameraParam.Sup;
                 Invoke(new MethodInvoker(() =>
                 {
                     // The calibration table is rebuilt from the controller's list on every code 0
                     // reply, and manual entries made since are dropped.
                     handDic.Clear();
                     list_result.Items.Clear();
-                    txt_dg_ip.Text = Dls.dgip;
-                    txt_dg_pwd.Text = Dls.dgpwd;
-                    txt_dg_name.Text = Dls.dguName;
-                    txt_dg_port.Text = Dls.dgport.ToString();
-                    txt_root_ip.Text = Dls.rootip;
-                    txt_root_port.Text = Dls.rootport.ToString();
-                    txt_root_name.Text = Dls.rootuName;
-                    txt_root_pwd.Text = Dls.rootpwd;
-                    txt_root_height.Text = Dls.rootheight.ToString();
-                    txt_root_range.Text = Dls.rootrange.ToString();
-                    txt_carIP.Text = Dls.carip;
-                    txt_carport.Text = Dls.carport.ToString();
-                    txt_carname.Text = Dls.caruName;
-                    txt_carpwd.Text = Dls.carpwd;
-                    txt_car_ChangeInter.Text = Dls.CInterv.ToString();
-                    txt_car_QInter.Text = Dls.QInterv.ToString();
-                    txt_dj_ip.Text = Dls.dip;
-                    txt_dj_name.Text = Dls.dm;
-                    txt_dj_port.Text = Dls.dp.ToString();
-                    txt_dj_pwd.Text = Dls.dpw;
-                    txt_qs_ip.Text = Dls.qsip;
-                    txt_qs_name.Text = Dls.qsuName;
-                    txt_qs_port.Text = Dls.qsport.ToString();
-                    txt_qs_pwd.Text = Dls.qspwd;
-                    la_p.Text = Dls.level;
-                    la_rootp.Text = Dls.rootlevel;
-                    if (Dls.ct == 0)
+                    txt_dg_ip.Text = cameraParam.dgip;
+                    txt_dg_pwd.Text = cameraParam.dgpwd;
+                    txt_dg_name.Text = cameraParam.dguName;
+                    txt_dg_port.Text = cameraParam.dgport.ToString();
+                    txt_root_ip.Text = cameraParam.rootip;
+                    txt_root_port.Text = cameraParam.rootport.ToString();
+                    txt_root_name.Text = cameraParam.rootuName;
+                    txt_root_pwd.Text = cameraParam.rootpwd;
+                    txt_root_height.Text = cameraParam.rootheight.ToString();
+                    txt_root_range.Text = cameraParam.rootrange.ToString();
+                    txt_carIP.Text = cameraParam.carip;
+                    txt_carport.Text = cameraParam.carport.ToString();
+                    txt_carname.Text = cameraParam.caruName;
+                    txt_carpwd.Text = cameraParam.carpwd;
+                    txt_car_ChangeInter.Text = cameraParam.CInterv.ToString();
+                    txt_car_QInter.Text = cameraParam.QInterv.ToString();
+                    txt_dj_ip.Text = cameraParam.dip;
+                    txt_dj_name.Text = cameraParam.dm;
+                    txt_dj_port.Text = cameraParam.dp.ToString();
+                    txt_dj_pwd.Text = cameraParam.dpw;
+                    txt_qs_ip.Text = cameraParam.qsip;
+                    txt_qs_name.Text = cameraParam.qsuName;
+                    txt_qs_port.Text = cameraParam.qsport.ToString();
+                    txt_qs_pwd.Text = cameraParam.qspwd;
+                    la_p.Text = cameraParam.level;
+                    la_rootp.Text = cameraParam.rootlevel;
+                    if (cameraParam.ct == 0)
                         check_Videotype.Checked = true;
                     else
                         check_Videotype.Checked = false;
-                    if (Dls.dct > 0)
+                    if (cameraParam.dct > 0)
                         check_djxx.Checked = false;
                     else
                         check_djxx.Checked = true;
-                    if (Dls.ml > 0)
+                    if (cameraParam.ml > 0)
                         check_carml.Checked = false;
                     else
                         check_carml.Checked = true;
-                    if (Dls.gv == 0)
+                    if (cameraParam.gv == 0)
                         check_bghm.Checked = true;
                     else
                         check_bghm.Checked = false;
-                    if (Dls.IsC > 0)
+                    if (cameraParam.IsC > 0)
                         check_mainchange.Checked = true;
                     else
                         check_mainchange.Checked = false;
-                    txt_autocram.Text = Dls.ac.ToString();
-                    txt_handcram.Text = Dls.hc.ToString();
-                    var modals = Dls.List;
+                    txt_autocram.Text = cameraParam.ac.ToString();
+                    txt_handcram.Text = cameraParam.hc.ToString();
+                    var modals = cameraParam.List;
                     // A reply with no list still fills the fields below.
                     if (modals != null)
                     foreach (var item in modals)
@@ -850,13 +850,13 @@ namespace TorbeTor
                         if (hdl.EAD > lastHeightAD)
                             lastHeightAD = hdl.EAD;
                     }
-                    la_bc.Text = "补偿高度：" + Dls.jh + "; 补偿幅度：" + Dls.jr;
-                    txt_bcheight.Text = Dls.jh.ToString();
-                    txt_bcrange.Text = Dls.jr.ToString();
-                    txt_toppre.Text = Dls.top.ToString();
-                    txt_rootpre.Text = Dls.root.ToString();
-                    jhdouble = Dls.jh;
-                    jrdouble = Dls.jr;
+                    la_bc.Text = "补偿高度：" + cameraParam.jh + "; 补偿幅度：" + cameraParam.jr;
+                    txt_bcheight.Text = cameraParam.jh.ToString();
+                    txt_bcrange.Text = cameraParam.jr.ToString();
+                    txt_toppre.Text = cameraParam.top.ToString();
+                    txt_rootpre.Text = cameraParam.root.ToString();
+                    jhdouble = cameraParam.jh;
+                    jrdouble = cameraParam.jr;
                     la_version.Text = "显示屏版本：" + TcpVersion;
                 }));
             }

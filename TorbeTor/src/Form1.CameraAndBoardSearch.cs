@@ -195,8 +195,8 @@ namespace TorbeTor {
                     if (rad_string1.Checked) cp.str1Location = 0X0B; else if (rad_string2.Checked) cp.str1Location = 0X0C;
                     else if (rad_string3.Checked) cp.str1Location = 0X0D; else if (rad_string4.Checked) cp.str1Location = 0X0E;
                     else if (rad_string5.Checked) cp.str1Location = 0X0A; cp.oldpwd = Protect(txt_oldpwd.Text); cp.newpwd = Protect(txt_newpwd.Text); 
-                    cp.mainP = com_mainP.Text; cp.SubP = com_SubP.Text; cp.ml = txt_malv.Text; cp.day = com_day.Text; string test = Newtonsoft.Json.JsonConvert.SerializeObject(cp);
-                    SToolAPI.INIOperate.IniWriteValue("yd", "Configure", test, Application.StartupPath + "\\config.ini");
+                    cp.mainP = com_mainP.Text; cp.SubP = com_SubP.Text; cp.ml = txt_malv.Text; cp.day = com_day.Text;
+                    SToolAPI.INIOperate.IniWriteValue("yd", "Configure", Newtonsoft.Json.JsonConvert.SerializeObject(cp), Application.StartupPath + "\\config.ini");
                 }
             }
             catch { }

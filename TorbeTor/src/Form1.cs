@@ -47,7 +47,6 @@ namespace TorbeTor
             // Clipping the tab control to the first page's bounds hides the tab headers. Pages are
             // then switched only through the menu items setting SelectedTab.
             this.tabControl1.Region = new System.Drawing.Region(new System.Drawing.RectangleF(this.tabPage1.Left, this.tabPage1.Top, this.tabPage1.Width, this.tabPage1.Height)); //除去多余的标签
-            this.tabControl1.Region = new System.Drawing.Region(new System.Drawing.RectangleF(this.tabPage1.Left, this.tabPage1.Top, this.tabPage1.Width, this.tabPage1.Height));//除去多余的标签
             // LoadConfig is not awaited, so this call returns at its first await and the SDK init
             // and version check run while the request is still pending. The continuation resumes
             // on the UI thread, so it may set menu visibility directly.

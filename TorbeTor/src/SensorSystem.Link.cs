@@ -53,9 +53,9 @@ namespace TorbeTor
         {
             try
             {
-                LoadNetParam Dls = new JavaScriptSerializer().Deserialize<LoadNetParam>(json);
-                if (Dls.code == 4)
-                    this.BeginInvoke((MethodInvoker)delegate { BindWin(Dls.data.ToString()); });
+                LoadNetParam reply = new JavaScriptSerializer().Deserialize<LoadNetParam>(json);
+                if (reply.code == 4)
+                    this.BeginInvoke((MethodInvoker)delegate { BindWin(reply.data.ToString()); });
             }
             catch
             { }

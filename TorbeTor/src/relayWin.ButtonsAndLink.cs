@@ -557,7 +557,6 @@ namespace TorbeTor
             // Clipping the tab control to the page area hides the tab headers, so pages can only
             // be switched from code.
             tabControl1.Region = new Region(new RectangleF(this.tabPage1.Left, this.tabPage1.Top, this.tabPage1.Width, this.tabPage1.Height));
-            tabControl1.Region = new Region(new RectangleF(this.tabPage1.Left, this.tabPage1.Top, this.tabPage1.Width, this.tabPage1.Height));
 
 
             // Dictionary.Add throws on a key that already exists, so ControlDicVoid may run only
